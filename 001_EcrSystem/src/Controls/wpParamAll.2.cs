@@ -13,7 +13,7 @@ namespace EcrSystem.Controls
     /// <summary>
     /// 功能场列表
     /// </summary>
-    public partial class wpParamAll : EcrSystem.Windows.WinPart
+    public partial class wpParamAll : WinPart
     {
         private void SetControls()
         {

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using EcrSystem.Data;
-using EcrSystem.Logs;
-using EcrSystem.Communication;
-using EcrSystem.FrmCommon;
 using NPOI.SS.UserModel;
 using NPOI.HSSF.UserModel;
 using System.Security.Cryptography.X509Certificates;
@@ -18,6 +15,34 @@ namespace EcrSystem.Controls
     /// </summary>
     public partial class wpParamAll : WinPart
     {
+        public wpParamAll(Permit permit)
+            : base(permit)
+        {
+            InitializeComponent();
+            GetMapData();
+            txtLanguage.Text = PublicData.GetLanguageName();
+            SetMessage();
+            SetControls();
+        }
+
+        private void textbox_Changed(object sender, System.EventArgs e)
+        {
+            EcrSystem.Windows.ToolStripEnableManage.SaveItem.Raise(true);
+            EcrSystem.Windows.ToolStripEnableManage.CancelItem.Raise(true);
+        }
+
+        private void SetCheckValues()
+        {
+        }
+
+        private void btnShortCutSetting_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void btnUpdateTime_Click(object sender, System.EventArgs e)
+        {
+        }
+
         #region 设置界面文本
 
         /// <summary>

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using EcrSystem.Data;
 using EcrSystem.EcrComm;
 using EcrSystem.Windows;
-using EcrSystem.Properties;
-using EcrSystem.Language;
 using System.Collections.Specialized;
 using System.Data.OleDb;
 using System.Collections.Generic;

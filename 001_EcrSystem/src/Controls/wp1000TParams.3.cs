@@ -178,6 +178,7 @@ namespace EcrSystem.Controls
 					}
 				}
 				MapData.Rows[0].EndEdit();
+				SetControls();//勾选框按导入值显示, 否则 Save 以旧勾选覆盖
 				Save();
 			}
 		}

@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
+using System.Drawing;
 using EcrSystem.Data;
+using EcrSystem.EcrComm;
+using EcrSystem.Windows;
 using NPOI.SS.UserModel;
 using NPOI.HSSF.UserModel;
 using System.Security.Cryptography.X509Certificates;
@@ -20,9 +23,47 @@ namespace EcrSystem.Controls
         {
             InitializeComponent();
             GetMapData();
+
+            tpParam.Text = PublicData.GetMessage(111253);
+            tpHead.Text = PublicData.GetMessage(111255);
+            lbPrinterB.Text = PublicData.GetMessage(111254);
+            tpUser.Text = PublicData.GetMessage(111532);
+            tpTax.Text = PublicData.GetMessage(100105);
+            tpLine.Text = PublicData.GetMessage(100106);
+            btnShortCutSetting.Text = PublicData.GetMessage(111640);
+            btnUpdateTime.Text = PublicData.GetMessage(111413);
             txtLanguage.Text = PublicData.GetLanguageName();
             SetMessage();
             SetControls();
+
+            foreach (TabPage tb in tabParam.TabPages)
+            {
+                BindContrlEven(tb);
+            }
+        }
+
+        //控件变化时可用确认菜单
+        private void BindContrlEven(Control ctlCollention)
+        {
+            foreach (Control ctl in ctlCollention.Controls)
+            {
+                if (ctl is TextBox)
+                {
+                    ctl.TextChanged += new System.EventHandler(textbox_Changed);
+                }
+                else if (ctl is CheckBox)
+                {
+                    ((CheckBox)ctl).CheckedChanged += new System.EventHandler(ctl_Validated);
+                }
+                else if (ctl is ComboBox)
+                {
+                    (ctl as ComboBox).SelectedIndexChanged += new EventHandler(ctl_Validated);
+                }
+                else if (ctl is GroupBox)
+                {
+                    BindContrlEven(ctl);
+                }
+            }
         }
 
         private void textbox_Changed(object sender, System.EventArgs e)
@@ -31,16 +72,337 @@ namespace EcrSystem.Controls
             EcrSystem.Windows.ToolStripEnableManage.CancelItem.Raise(true);
         }
 
+        private void ctl_Validated(object sender, System.EventArgs e)
+        {
+            EcrSystem.Windows.ToolStripEnableManage.SaveItem.Raise(true);
+            EcrSystem.Windows.ToolStripEnableManage.CancelItem.Raise(true);
+
+            if ((sender as Control).DataBindings.Count > 0)
+            {
+                (sender as Control).DataBindings[0].WriteValue();
+            }
+        }
+
+        //勾选与下拉值写回 (与 SetControls 逐位对应)
         private void SetCheckValues()
         {
+            int value = 0;
+            value = ConvertUtils.SetBooleanValue(chkKeyVoice.Checked, value, 0);
+            value = ConvertUtils.SetBooleanValue(chkBackLight.Checked, value, 1);
+            value = ConvertUtils.SetBooleanValue(chkPaperDetect.Checked, value, 2);
+            value = ConvertUtils.SetBooleanValue(chkDisplayLogo.Checked, value, 3);
+            value = ConvertUtils.SetBooleanValue(chkPrintDelete.Checked, value, 4);
+            value = ConvertUtils.SetBooleanValue(chkPrintDouble.Checked, value, 5);
+            value = ConvertUtils.SetBooleanValue(chkPrintDiary.Checked, value, 6);
+            value = ConvertUtils.SetBooleanValue(chkStockEnough.Checked, value, 7);
+            if (value != Convert.ToInt32(MapData.Rows[0]["OtherSetting"])) MapData.Rows[0]["OtherSetting"] = value;
+
+            value = 0;
+            value = ConvertUtils.SetBooleanValue(cboPrintLogo.SelectedIndex, value, 0);
+            value = ConvertUtils.SetBooleanValue(cboPrintAddress.SelectedIndex, value, 1);
+            value = ConvertUtils.SetBooleanValue(cboPrintBill.SelectedIndex, value, 2);
+            value = ConvertUtils.SetBooleanValue(cboGdQt.SelectedIndex, value, 4);
+            value = ConvertUtils.SetBooleanValue(cboGdHt.SelectedIndex, value, 5);
+            value = ConvertUtils.SetBooleanValue(cboJzQt.SelectedIndex, value, 6);
+            value = ConvertUtils.SetBooleanValue(cboJzHt.SelectedIndex, value, 7);
+            value = ConvertUtils.SetBooleanValue(cboSfSg.SelectedIndex, value, 8);
+            value = ConvertUtils.SetBooleanValue(cboCfSg.SelectedIndex, value, 9);
+            value = ConvertUtils.SetBooleanValue(cboCutPortA.SelectedIndex, value, 10);
+            value = ConvertUtils.SetBooleanValue(cboCutPortB.SelectedIndex, value, 11);
+            value = ConvertUtils.SetBooleanValue(chkCopyBill.Checked, value, 12);
+            value = ConvertUtils.SetBooleanValue(chkBillPrintDouble.Checked, value, 13);
+            value = ConvertUtils.SetBooleanValue(chkGoodsPrintDouble.Checked, value, 14);
+            value = ConvertUtils.SetBooleanValue(cboPayWayDoubleLine.SelectedIndex, value, 15);
+            value = ConvertUtils.SetBooleanValue(chkLoginPrint.Checked, value, 16);
+            if (value != Convert.ToInt32(MapData.Rows[0]["noteprint"])) MapData.Rows[0]["noteprint"] = value;
+
+            //打印机端口: 序号 3 以上对应端口值 4 以上
+            value = cboPrinterA.SelectedIndex > 2 ? cboPrinterA.SelectedIndex + 1 : cboPrinterA.SelectedIndex;
+            if (value != Convert.ToInt32(MapData.Rows[0]["PortA"])) MapData.Rows[0]["PortA"] = value;
+            value = cboPrinterB.SelectedIndex > 2 ? cboPrinterB.SelectedIndex + 1 : cboPrinterB.SelectedIndex;
+            if (value != Convert.ToInt32(MapData.Rows[0]["PortB"])) MapData.Rows[0]["PortB"] = value;
+
+            value = 0;
+            if (this.permitData.QueryID == 1003)
+            {
+                value = ConvertUtils.SetBooleanValue(1 - cboIsPrint.SelectedIndex, value, 2);
+            }
+            else
+            {
+                value = ConvertUtils.SetBooleanValue(cboIsPrint.SelectedIndex, value, 0);
+            }
+            value = ConvertUtils.SetBooleanValue(cboIsPrintTax.SelectedIndex, value, 1);
+            if (value != Convert.ToInt32(MapData.Rows[0]["TaxPrintEn"])) MapData.Rows[0]["TaxPrintEn"] = value;
+
+            value = 0;
+            value = ConvertUtils.SetBooleanValue(chkPrint1.Checked, value, 0);
+            value = ConvertUtils.SetBooleanValue(chkDoubleHeight1.Checked, value, 1);
+            value = ConvertUtils.SetBooleanValue(chkAlignMiddle1.Checked, value, 2);
+            value = ConvertUtils.SetBooleanValue(chkPrint2.Checked, value, 3);
+            value = ConvertUtils.SetBooleanValue(chkDoubleHeight2.Checked, value, 4);
+            value = ConvertUtils.SetBooleanValue(chkAlignMiddle2.Checked, value, 5);
+            value = ConvertUtils.SetBooleanValue(chkPrint3.Checked, value, 6);
+            value = ConvertUtils.SetBooleanValue(chkDoubleHeight3.Checked, value, 7);
+            value = ConvertUtils.SetBooleanValue(chkAlignMiddle3.Checked, value, 8);
+            value = ConvertUtils.SetBooleanValue(chkPrint4.Checked, value, 9);
+            value = ConvertUtils.SetBooleanValue(chkDoubleHeight4.Checked, value, 10);
+            value = ConvertUtils.SetBooleanValue(chkAlignMiddle4.Checked, value, 11);
+            value = ConvertUtils.SetBooleanValue(chkPrint5.Checked, value, 12);
+            value = ConvertUtils.SetBooleanValue(chkDoubleHeight5.Checked, value, 13);
+            value = ConvertUtils.SetBooleanValue(chkAlignMiddle5.Checked, value, 14);
+            value = ConvertUtils.SetBooleanValue(chkPrint6.Checked, value, 15);
+            value = ConvertUtils.SetBooleanValue(chkDoubleHeight6.Checked, value, 16);
+            value = ConvertUtils.SetBooleanValue(chkAlignMiddle6.Checked, value, 17);
+            value = ConvertUtils.SetBooleanValue(chkPrint7.Checked, value, 18);
+            value = ConvertUtils.SetBooleanValue(chkDoubleHeight7.Checked, value, 19);
+            value = ConvertUtils.SetBooleanValue(chkAlignMiddle7.Checked, value, 20);
+            value = ConvertUtils.SetBooleanValue(chkPrint8.Checked, value, 21);
+            value = ConvertUtils.SetBooleanValue(chkDoubleHeight8.Checked, value, 22);
+            value = ConvertUtils.SetBooleanValue(chkAlignMiddle8.Checked, value, 23);
+            value = ConvertUtils.SetBooleanValue(chkPrint9.Checked, value, 24);
+            value = ConvertUtils.SetBooleanValue(chkDoubleHeight9.Checked, value, 25);
+            value = ConvertUtils.SetBooleanValue(chkAlignMiddle9.Checked, value, 26);
+            if (value != Convert.ToInt32(MapData.Rows[0]["NoteHeadEn"])) MapData.Rows[0]["NoteHeadEn"] = value;
+
+            value = 0;
+            value = ConvertUtils.SetBooleanValue(chkPrintA.Checked, value, 0);
+            value = ConvertUtils.SetBooleanValue(chkDoubleHeightA.Checked, value, 1);
+            value = ConvertUtils.SetBooleanValue(chkAlignMiddleA.Checked, value, 2);
+            value = ConvertUtils.SetBooleanValue(chkPrintB.Checked, value, 3);
+            value = ConvertUtils.SetBooleanValue(chkDoubleHeightB.Checked, value, 4);
+            value = ConvertUtils.SetBooleanValue(chkAlignMiddleB.Checked, value, 5);
+            value = ConvertUtils.SetBooleanValue(chkPrintC.Checked, value, 6);
+            value = ConvertUtils.SetBooleanValue(chkDoubleHeightC.Checked, value, 7);
+            value = ConvertUtils.SetBooleanValue(chkAlignMiddleC.Checked, value, 8);
+            value = ConvertUtils.SetBooleanValue(chkPrintD.Checked, value, 9);
+            value = ConvertUtils.SetBooleanValue(chkDoubleHeightD.Checked, value, 10);
+            value = ConvertUtils.SetBooleanValue(chkAlignMiddleD.Checked, value, 11);
+            value = ConvertUtils.SetBooleanValue(chkPrintE.Checked, value, 12);
+            value = ConvertUtils.SetBooleanValue(chkDoubleHeightE.Checked, value, 13);
+            value = ConvertUtils.SetBooleanValue(chkAlignMiddleE.Checked, value, 14);
+            value = ConvertUtils.SetBooleanValue(chkPrintF.Checked, value, 15);
+            value = ConvertUtils.SetBooleanValue(chkDoubleHeightF.Checked, value, 16);
+            value = ConvertUtils.SetBooleanValue(chkAlignMiddleF.Checked, value, 17);
+            value = ConvertUtils.SetBooleanValue(chkPrintG.Checked, value, 18);
+            value = ConvertUtils.SetBooleanValue(chkDoubleHeightG.Checked, value, 19);
+            value = ConvertUtils.SetBooleanValue(chkAlignMiddleG.Checked, value, 20);
+            value = ConvertUtils.SetBooleanValue(chkPrintH.Checked, value, 21);
+            value = ConvertUtils.SetBooleanValue(chkDoubleHeightH.Checked, value, 22);
+            value = ConvertUtils.SetBooleanValue(chkAlignMiddleH.Checked, value, 23);
+            value = ConvertUtils.SetBooleanValue(chkPrintI.Checked, value, 24);
+            value = ConvertUtils.SetBooleanValue(chkDoubleHeightI.Checked, value, 25);
+            value = ConvertUtils.SetBooleanValue(chkAlignMiddleI.Checked, value, 26);
+            if (value != Convert.ToInt32(MapData.Rows[0]["NoteEndEn"])) MapData.Rows[0]["NoteEndEn"] = value;
+
+            if (cboInstoreCode20.SelectedIndex >= 0)
+            {
+                String str = String.Concat(cboInstoreCode20.SelectedIndex, cboInstoreCode21.SelectedIndex, cboInstoreCode22.SelectedIndex,
+                    cboInstoreCode23.SelectedIndex, cboInstoreCode24.SelectedIndex, cboInstoreCode25.SelectedIndex, cboInstoreCode26.SelectedIndex,
+                    cboInstoreCode27.SelectedIndex, cboInstoreCode28.SelectedIndex, cboInstoreCode29.SelectedIndex);
+                if (str != MapData.Rows[0]["InstoreCode"].ToString()) MapData.Rows[0]["InstoreCode"] = str;
+            }
         }
 
         private void btnShortCutSetting_Click(object sender, System.EventArgs e)
         {
+            frmShortCutSetting win = new frmShortCutSetting(false);
+            win.ShowDialog();
         }
 
         private void btnUpdateTime_Click(object sender, System.EventArgs e)
         {
+            // 更新当前时间
+            if (Msgbox.ShowYesNo(111414))
+            {
+                try
+                {
+                    CommData.WriteDatetime();
+                }
+                catch (Exception err)
+                {
+                    Msgbox.Show(err.Message);
+                }
+            }
+        }
+
+        private void chkAlignMiddle1_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteHead1.TextAlign = (sender as CheckBox).Checked ? System.Windows.Forms.HorizontalAlignment.Center : System.Windows.Forms.HorizontalAlignment.Left;
+        }
+
+        private void chkAlignMiddle2_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteHead2.TextAlign = (sender as CheckBox).Checked ? System.Windows.Forms.HorizontalAlignment.Center : System.Windows.Forms.HorizontalAlignment.Left;
+        }
+
+        private void chkAlignMiddle3_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteHead3.TextAlign = (sender as CheckBox).Checked ? System.Windows.Forms.HorizontalAlignment.Center : System.Windows.Forms.HorizontalAlignment.Left;
+        }
+
+        private void chkAlignMiddle4_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteHead4.TextAlign = (sender as CheckBox).Checked ? System.Windows.Forms.HorizontalAlignment.Center : System.Windows.Forms.HorizontalAlignment.Left;
+        }
+
+        private void chkAlignMiddle5_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteHead5.TextAlign = (sender as CheckBox).Checked ? System.Windows.Forms.HorizontalAlignment.Center : System.Windows.Forms.HorizontalAlignment.Left;
+        }
+
+        private void chkAlignMiddle6_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteHead6.TextAlign = (sender as CheckBox).Checked ? System.Windows.Forms.HorizontalAlignment.Center : System.Windows.Forms.HorizontalAlignment.Left;
+        }
+
+        private void chkAlignMiddle7_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteHead7.TextAlign = (sender as CheckBox).Checked ? System.Windows.Forms.HorizontalAlignment.Center : System.Windows.Forms.HorizontalAlignment.Left;
+        }
+
+        private void chkAlignMiddle8_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteHead8.TextAlign = (sender as CheckBox).Checked ? System.Windows.Forms.HorizontalAlignment.Center : System.Windows.Forms.HorizontalAlignment.Left;
+        }
+
+        private void chkAlignMiddle9_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteHead9.TextAlign = (sender as CheckBox).Checked ? System.Windows.Forms.HorizontalAlignment.Center : System.Windows.Forms.HorizontalAlignment.Left;
+        }
+
+        private void chkAlignMiddleA_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteEnd1.TextAlign = (sender as CheckBox).Checked ? System.Windows.Forms.HorizontalAlignment.Center : System.Windows.Forms.HorizontalAlignment.Left;
+        }
+
+        private void chkAlignMiddleB_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteEnd2.TextAlign = (sender as CheckBox).Checked ? System.Windows.Forms.HorizontalAlignment.Center : System.Windows.Forms.HorizontalAlignment.Left;
+        }
+
+        private void chkAlignMiddleC_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteEnd3.TextAlign = (sender as CheckBox).Checked ? System.Windows.Forms.HorizontalAlignment.Center : System.Windows.Forms.HorizontalAlignment.Left;
+        }
+
+        private void chkAlignMiddleD_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteEnd4.TextAlign = (sender as CheckBox).Checked ? System.Windows.Forms.HorizontalAlignment.Center : System.Windows.Forms.HorizontalAlignment.Left;
+        }
+
+        private void chkAlignMiddleE_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteEnd5.TextAlign = (sender as CheckBox).Checked ? System.Windows.Forms.HorizontalAlignment.Center : System.Windows.Forms.HorizontalAlignment.Left;
+        }
+
+        private void chkAlignMiddleF_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteEnd6.TextAlign = (sender as CheckBox).Checked ? System.Windows.Forms.HorizontalAlignment.Center : System.Windows.Forms.HorizontalAlignment.Left;
+        }
+
+        private void chkAlignMiddleG_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteEnd7.TextAlign = (sender as CheckBox).Checked ? System.Windows.Forms.HorizontalAlignment.Center : System.Windows.Forms.HorizontalAlignment.Left;
+        }
+
+        private void chkAlignMiddleH_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteEnd8.TextAlign = (sender as CheckBox).Checked ? System.Windows.Forms.HorizontalAlignment.Center : System.Windows.Forms.HorizontalAlignment.Left;
+        }
+
+        private void chkAlignMiddleI_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteEnd9.TextAlign = (sender as CheckBox).Checked ? System.Windows.Forms.HorizontalAlignment.Center : System.Windows.Forms.HorizontalAlignment.Left;
+        }
+
+        private void chkDoubleHeight1_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteHead1.Font = (sender as CheckBox).Checked ? new Font(this.Font, FontStyle.Bold) : new Font(this.Font, FontStyle.Regular);
+        }
+
+        private void chkDoubleHeight2_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteHead2.Font = (sender as CheckBox).Checked ? new Font(this.Font, FontStyle.Bold) : new Font(this.Font, FontStyle.Regular);
+        }
+
+        private void chkDoubleHeight3_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteHead3.Font = (sender as CheckBox).Checked ? new Font(this.Font, FontStyle.Bold) : new Font(this.Font, FontStyle.Regular);
+        }
+
+        private void chkDoubleHeight4_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteHead4.Font = (sender as CheckBox).Checked ? new Font(this.Font, FontStyle.Bold) : new Font(this.Font, FontStyle.Regular);
+        }
+
+        private void chkDoubleHeight5_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteHead5.Font = (sender as CheckBox).Checked ? new Font(this.Font, FontStyle.Bold) : new Font(this.Font, FontStyle.Regular);
+        }
+
+        private void chkDoubleHeight6_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteHead6.Font = (sender as CheckBox).Checked ? new Font(this.Font, FontStyle.Bold) : new Font(this.Font, FontStyle.Regular);
+        }
+
+        private void chkDoubleHeight7_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteHead7.Font = (sender as CheckBox).Checked ? new Font(this.Font, FontStyle.Bold) : new Font(this.Font, FontStyle.Regular);
+        }
+
+        private void chkDoubleHeight8_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteHead8.Font = (sender as CheckBox).Checked ? new Font(this.Font, FontStyle.Bold) : new Font(this.Font, FontStyle.Regular);
+        }
+
+        private void chkDoubleHeight9_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteHead9.Font = (sender as CheckBox).Checked ? new Font(this.Font, FontStyle.Bold) : new Font(this.Font, FontStyle.Regular);
+        }
+
+        private void chkDoubleHeightA_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteEnd1.Font = (sender as CheckBox).Checked ? new Font(this.Font, FontStyle.Bold) : new Font(this.Font, FontStyle.Regular);
+        }
+
+        private void chkDoubleHeightB_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteEnd2.Font = (sender as CheckBox).Checked ? new Font(this.Font, FontStyle.Bold) : new Font(this.Font, FontStyle.Regular);
+        }
+
+        private void chkDoubleHeightC_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteEnd3.Font = (sender as CheckBox).Checked ? new Font(this.Font, FontStyle.Bold) : new Font(this.Font, FontStyle.Regular);
+        }
+
+        private void chkDoubleHeightD_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteEnd4.Font = (sender as CheckBox).Checked ? new Font(this.Font, FontStyle.Bold) : new Font(this.Font, FontStyle.Regular);
+        }
+
+        private void chkDoubleHeightE_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteEnd5.Font = (sender as CheckBox).Checked ? new Font(this.Font, FontStyle.Bold) : new Font(this.Font, FontStyle.Regular);
+        }
+
+        private void chkDoubleHeightF_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteEnd6.Font = (sender as CheckBox).Checked ? new Font(this.Font, FontStyle.Bold) : new Font(this.Font, FontStyle.Regular);
+        }
+
+        private void chkDoubleHeightG_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteEnd7.Font = (sender as CheckBox).Checked ? new Font(this.Font, FontStyle.Bold) : new Font(this.Font, FontStyle.Regular);
+        }
+
+        private void chkDoubleHeightH_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteEnd8.Font = (sender as CheckBox).Checked ? new Font(this.Font, FontStyle.Bold) : new Font(this.Font, FontStyle.Regular);
+        }
+
+        private void chkDoubleHeightI_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtNoteEnd9.Font = (sender as CheckBox).Checked ? new Font(this.Font, FontStyle.Bold) : new Font(this.Font, FontStyle.Regular);
         }
 
         #region 设置界面文本

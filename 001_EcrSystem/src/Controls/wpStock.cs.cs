@@ -187,7 +187,8 @@ namespace EcrSystem.Controls
 						i = Convert.ToInt32(dr[0]);
 
 						// For example, register 7 writes "M007_STO.TXT" in the chosen folder.
-						pathFile = dlg.SelectedPath + @"\M" + i.ToString().PadLeft(3, '0') + "_STO.TXT";
+						// Path.Combine: a literal "\" is no separator under Mono (the file landed beside the folder)
+						pathFile = Path.Combine(dlg.SelectedPath, "M" + i.ToString().PadLeft(3, '0') + "_STO.TXT");
 						sqlStr = "select a.sid,b.StockQuantity from PluList a inner join PluStock b on a.ID = b.PluID where b.EcrCode= {0} and a.sid >= {1} and a.sid < {2}";
 
 						FileStream pFileStream = new FileStream(pathFile, FileMode.OpenOrCreate);

@@ -63,14 +63,23 @@ namespace EcrSystem.Tests
             timer.Tick += (s, e) =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => !open.Contains(f) && f.Visible);
-                if (dialog == null || pending.Count == 0)
+                if (dialog == null)
                     return;
-                Button button = AllControls(dialog).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == pending.Peek());
-                if (button == null)
+                // a dialog not asked for is closed, so that the test fails instead of waiting
+                Button button = pending.Count == 0 ? null : AllControls(dialog).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == pending.Peek());
+                if (button == null && pending.Count > 0)
                     return;
-                shown.Add(string.Join(" ", AllControls(dialog).Where(c => !(c is Button)).Select(c => c.Text)) + dialog.Text);
-                pending.Dequeue();
+                // Mono's message box draws its text itself: read it from the form's string fields
+                var fields = dialog.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(dialog) as string);
+                shown.Add(string.Join(" ", AllControls(dialog).Where(c => !(c is Button)).Select(c => c.Text).Concat(fields)) + " " + dialog.Text);
                 open.Add(dialog);
+                if (button == null)
+                {
+                    dialog.Close();
+                    return;
+                }
+                pending.Dequeue();
                 button.PerformClick();
             };
             timer.Start();

@@ -126,21 +126,28 @@ namespace EcrSystem.Windows
             OpenPart(e.Node);
         }
 
-        private void tsMain_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        private void tsbTool_Click(object sender, EventArgs e)
         {
             if (currentPart == null)
                 return;
-            if (e.ClickedItem == tsbUpload) currentPart.Upload();
-            else if (e.ClickedItem == tsbDownload) currentPart.Download();
-            else if (e.ClickedItem == tsbSave) currentPart.Save();
-            else if (e.ClickedItem == tsbCancel) currentPart.Cancel();
-            else if (e.ClickedItem == tsbDelete) currentPart.Delete();
-            else if (e.ClickedItem == tsbDeleteAll) currentPart.DeleteAll();
-            else if (e.ClickedItem == tsbSearch) currentPart.Inquiry();
-            else if (e.ClickedItem == tsbPrint) currentPart.Print();
-            else if (e.ClickedItem == tsbImport) currentPart.Import();
-            else if (e.ClickedItem == tsbExport) currentPart.Export();
-            else if (e.ClickedItem == tsbExportCSV) currentPart.ExportCSV();
+            // 工具列不取得焦點 (Mono 的 Validate 也不寫回): 先寫回輸入中欄位的繫結
+            Control focused = this.ActiveControl;
+            while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null)
+                focused = ((ContainerControl)focused).ActiveControl;
+            if (focused != null)
+                foreach (Binding binding in focused.DataBindings)
+                    binding.WriteValue();
+            if (sender == tsbUpload) currentPart.Upload();
+            else if (sender == tsbDownload) currentPart.Download();
+            else if (sender == tsbSave) currentPart.Save();
+            else if (sender == tsbCancel) currentPart.Cancel();
+            else if (sender == tsbDelete) currentPart.Delete();
+            else if (sender == tsbDeleteAll) currentPart.DeleteAll();
+            else if (sender == tsbSearch) currentPart.Inquiry();
+            else if (sender == tsbPrint) currentPart.Print();
+            else if (sender == tsbImport) currentPart.Import();
+            else if (sender == tsbExport) currentPart.Export();
+            else if (sender == tsbExportCSV) currentPart.ExportCSV();
         }
 
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
@@ -190,21 +197,31 @@ namespace EcrSystem.Windows
             this.tsMain.Name = "tsMain";
             this.tsMain.Size = new System.Drawing.Size(900, 25);
             this.tsMain.TabIndex = 0;
-            this.tsMain.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.tsMain_ItemClicked);
             // 
             // tsbUpload .. tsbExportCSV
             // 
             this.tsbUpload.Name = "tsbUpload";
+            this.tsbUpload.Click += new System.EventHandler(this.tsbTool_Click);
             this.tsbDownload.Name = "tsbDownload";
+            this.tsbDownload.Click += new System.EventHandler(this.tsbTool_Click);
             this.tsbSave.Name = "tsbSave";
+            this.tsbSave.Click += new System.EventHandler(this.tsbTool_Click);
             this.tsbCancel.Name = "tsbCancel";
+            this.tsbCancel.Click += new System.EventHandler(this.tsbTool_Click);
             this.tsbDelete.Name = "tsbDelete";
+            this.tsbDelete.Click += new System.EventHandler(this.tsbTool_Click);
             this.tsbDeleteAll.Name = "tsbDeleteAll";
+            this.tsbDeleteAll.Click += new System.EventHandler(this.tsbTool_Click);
             this.tsbSearch.Name = "tsbSearch";
+            this.tsbSearch.Click += new System.EventHandler(this.tsbTool_Click);
             this.tsbPrint.Name = "tsbPrint";
+            this.tsbPrint.Click += new System.EventHandler(this.tsbTool_Click);
             this.tsbImport.Name = "tsbImport";
+            this.tsbImport.Click += new System.EventHandler(this.tsbTool_Click);
             this.tsbExport.Name = "tsbExport";
+            this.tsbExport.Click += new System.EventHandler(this.tsbTool_Click);
             this.tsbExportCSV.Name = "tsbExportCSV";
+            this.tsbExportCSV.Click += new System.EventHandler(this.tsbTool_Click);
             // 
             // tvFunction
             // 

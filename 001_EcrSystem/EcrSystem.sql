@@ -517,7 +517,8 @@ INSERT INTO Messages VALUES (100204, 'Page {0} of {1}', '第 {0} 頁 / 共 {1} �
 CREATE TABLE PluList (ID TEXT PRIMARY KEY, Name TEXT, Depart INT, Price DECIMAL, Tax INT, PriceType INT, Discount BIT, LinkPLU INT, sid INT);
 CREATE TABLE Department (ID INT PRIMARY KEY, Name TEXT, Tax INT, Halo DECIMAL);
 CREATE TABLE linkPLU (ID INT PRIMARY KEY, Name TEXT, PluID TEXT, Qty INT);
-CREATE TABLE Tender (ID INT PRIMARY KEY, Name TEXT, Status INT, MaxAmount DECIMAL);
+-- Setup: 付款方式設定的連結欄 (無資料)
+CREATE TABLE Tender (ID INT PRIMARY KEY, Name TEXT, Status INT, MaxAmount DECIMAL, Setup TEXT);
 CREATE TABLE ReceiptMessage (ID INT PRIMARY KEY, Message TEXT);
 CREATE TABLE EJournal (ID INT PRIMARY KEY, [Time] DATETIME, Clerk TEXT, Line TEXT);
 CREATE TABLE TaxGroup (ID INT PRIMARY KEY, Name TEXT, Rate DECIMAL);
@@ -534,9 +535,9 @@ INSERT INTO Department VALUES (2, 'Drink', 1, 200.00);
 INSERT INTO Department VALUES (3, 'Other', 1, 100.00);
 INSERT INTO linkPLU VALUES (1, 'Deposit', '5', 1);
 INSERT INTO linkPLU VALUES (2, 'Cup', '1', 1);
-INSERT INTO Tender VALUES (1, 'Cash', 11, 0);
-INSERT INTO Tender VALUES (2, 'Card', 2, 5000.00);
-INSERT INTO Tender VALUES (3, 'Check', 0, 1000.00);
+INSERT INTO Tender VALUES (1, 'Cash', 11, 0, NULL);
+INSERT INTO Tender VALUES (2, 'Card', 2, 5000.00, NULL);
+INSERT INTO Tender VALUES (3, 'Check', 0, 1000.00, NULL);
 INSERT INTO ReceiptMessage VALUES (1, 'WELCOME');
 INSERT INTO ReceiptMessage VALUES (2, 'THANK YOU');
 INSERT INTO ReceiptMessage VALUES (3, 'PLEASE COME AGAIN');

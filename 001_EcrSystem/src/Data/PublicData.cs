@@ -91,7 +91,11 @@ namespace EcrSystem.Data
         /// <summary>作業的資料，限日期範圍及篩選條件</summary>
         public static DataTable GetQuery(int queryID, DateTime begin, DateTime end, string filter)
         {
-            throw new NotImplementedException();
+            // 日期以 @p0 (起) @p1 (迄) 帶入儲存查詢; 篩選條件 (frmInquiry 依 FilterString 組成) 套在查詢結果上
+            string sql = OleDatabase.GetQuerySql(queryID);
+            if (filter != null && filter != "")
+                sql = "select * from (" + sql + ") where " + filter;
+            return OleDatabase.GetDataTable(sql, begin, end);
         }
 
         /// <summary>作業的 Grid 欄位設定</summary>
@@ -103,18 +107,32 @@ namespace EcrSystem.Data
         /// <summary>下拉欄的資料來源</summary>
         public static DataTable GetComboxSource(int sourceID, string fieldName, int maxValue)
         {
-            throw new NotImplementedException();
+            // 儲存查詢的 {0} 為語系欄位, @p0 為最大的 DefineKey
+            return OleDatabase.GetDataTable(string.Format(OleDatabase.GetQuerySql(sourceID), fieldName), maxValue);
         }
 
+        /// <summary>SID 的起始值: Grid 設定中 DefaultValue 為 SID 那一欄的 MaxValue, 沒有時 -1</summary>
         public static int GetDefaultSID(int queryID)
         {
-            throw new NotImplementedException();
+            foreach (DataRow dr in GetQueryDetails(queryID).Rows)
+            {
+                if (GetStringFieldValue(dr["DefaultValue"]) == "SID")
+                    return GetIntFieldValue(dr["MaxValue"]);
+            }
+            return -1;
         }
 
         /// <summary>數量及金額合計</summary>
         public static void GetTotal(DataView view, ref decimal count, ref decimal amount)
         {
-            throw new NotImplementedException();
+            // 報表的數量欄為 Qty, 金額欄為 Amount
+            foreach (DataRowView row in view)
+            {
+                if (view.Table.Columns.Contains("Qty") && row["Qty"] != DBNull.Value)
+                    count += Convert.ToDecimal(row["Qty"]);
+                if (view.Table.Columns.Contains("Amount") && row["Amount"] != DBNull.Value)
+                    amount += Convert.ToDecimal(row["Amount"]);
+            }
         }
 
         /// <summary>以儲存查詢 queryID (參數 arg) 的表儲存 table</summary>

@@ -47,8 +47,10 @@ namespace EcrSystem.Tests
                     Assert.Contains(name, classes);
                 foreach (TreeNode node in tree.Nodes)
                 {
+                    // a page that asks for its dates first shows its search dialog; others show nothing
+                    bool inquiryFirst = new Permit(Convert.ToInt32(((DataRow)node.Tag)["PermitID"])).InquiryFirst;
                     string[] errors = Answer(() => { tree.SelectedNode = node; Application.DoEvents(); }, "OK");
-                    Assert.True(errors.Length == 0, node.Text + ": " + string.Join(" ", errors));
+                    Assert.True(errors.Length == (inquiryFirst ? 1 : 0), node.Text + ": " + string.Join(" ", errors));
                     Assert.NotNull(main.CurrentPart);
                     Assert.Equal(((DataRow)node.Tag)["ClassName"].ToString(), main.CurrentPart.GetType().Name);
                 }

@@ -46,9 +46,16 @@ namespace EcrSystem.Tests
             timer.Tick += (s, e) =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => !open.Contains(f) && f.Visible);
-                if (dialog == null || pending.Count == 0)
+                if (dialog == null)
                     return;
                 open.Add(dialog);
+                // a dialog not asked for is closed, so that the test fails instead of waiting
+                if (pending.Count == 0)
+                {
+                    failed = new Exception("unexpected dialog: " + string.Join(" ", AllControls(dialog).Select(c => c.Text)));
+                    dialog.Close();
+                    return;
+                }
                 try { pending.Dequeue()(dialog); }
                 catch (Exception err) { failed = err; dialog.Close(); }
             };
@@ -248,6 +255,7 @@ namespace EcrSystem.Tests
                 // the file after Yes replaces the rows, numbered again, and is saved
                 OleDatabase.ExecuteQuery("delete from PluList where ID = '1'");
                 OleDatabase.ExecuteQuery("update PluList set Name = 'Changed'");
+                OpenPage<wpParamPart>(main, 131);
                 page = OpenPage<wpParamPart>(main, 130);
                 OnDialogs(() => Press(main, "tsbImport"), FileName(xls), Click("Yes"));
                 DataTable rows = OleDatabase.GetDataTable("select * from PluList order by sid");
@@ -275,7 +283,9 @@ namespace EcrSystem.Tests
                 OnDialogs(() => Press(main, "tsbPrint"), f =>
                 {
                     title = f.Text;
-                    ((PrintPreviewDialog)f).Document.Print();
+                    // the preview's print button
+                    ToolBar bar = AllControls(f).OfType<ToolBar>().First();
+                    typeof(ToolBar).GetMethod("OnButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(bar, new object[] { new ToolBarButtonClickEventArgs(bar.Buttons[0]) });
                     f.Close();
                 });
                 Assert.Equal("Electronic journal", title);
@@ -322,7 +332,7 @@ namespace EcrSystem.Tests
             {
                 wpParamPart page = OpenPage<wpParamPart>(main, 133);
                 DataGridView grid = page.grdData;
-                Assert.Equal("Setup", ((DataGridViewLinkColumn)grid.Columns["Setup"]).Text);
+                Assert.Equal("Setup", grid.Rows[1].Cells["Setup"].FormattedValue);
                 OnDialogs(() => typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                     .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["Setup"].Index, 1) }), f =>
                 {

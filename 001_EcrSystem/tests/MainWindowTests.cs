@@ -56,9 +56,10 @@ namespace EcrSystem.Tests
                 }
                 // closing a grid page saves its column widths (OnClose)
                 wpParamPart plu = OpenPage<wpParamPart>(main, 130);
-                plu.grdData.Columns[plu.grdData.Columns.Count - 1].Width = 123;
+                DataGridViewColumn column = plu.grdData.Columns[plu.grdData.Columns.Count - 1];
+                column.Width = 123;
                 OpenPage<WinPart>(main, 101);
-                Assert.Equal(123L, Convert.ToInt64(OleDatabase.GetScalar("select max(ColumnWidth) from QueryDetail where QueryID = 1010")));
+                Assert.Equal(123L, Convert.ToInt64(OleDatabase.GetScalar("select ColumnWidth from QueryDetail where QueryID = 1010 and ColumnName = @p0", column.Name)));
             }
         }
 

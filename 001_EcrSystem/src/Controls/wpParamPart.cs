@@ -46,6 +46,8 @@ namespace EcrSystem.Controls
             grdData.KeyUp += new KeyEventHandler(grdData_KeyUp);
             grdData.CellEndEdit += new DataGridViewCellEventHandler(grdData_CellEndEdit);
             grdData.CellContentClick += new DataGridViewCellEventHandler(grdData_CellContentClick);
+            // Mono's link cells lose UseColumnTextForLinkValue when cloned: show the column's text
+            grdData.CellFormatting += (s, e) => { if (e.ColumnIndex >= 0 && grdData.Columns[e.ColumnIndex] is DataGridViewLinkColumn) e.Value = ((DataGridViewLinkColumn)grdData.Columns[e.ColumnIndex]).Text; };
 
             //是否显示copy/insert/center功能
             switch (ShowEdit)
@@ -388,9 +390,11 @@ namespace EcrSystem.Controls
                     return comboColumn;
                 case -1:
                     DataGridViewLinkColumn linkColumn = new DataGridViewLinkColumn();
+                    grdData.Columns.Add(linkColumn); // Mono's setters below need the column in a grid
                     linkColumn.UseColumnTextForLinkValue = true;
                     linkColumn.Text = PublicData.GetMessage(111752);
                     linkColumn.TrackVisitedState = false;
+                    grdData.Columns.Remove(linkColumn);
                     return linkColumn;
                 default:
                     return new DataGridViewTextBoxColumn();
@@ -437,7 +441,7 @@ namespace EcrSystem.Controls
                     foreach (DataGridViewRow dr in grdData.SelectedRows)
                     {
                         if (!dr.IsNewRow)
-                            grdData.Rows.Remove(dr);
+                            ((DataRowView)dr.DataBoundItem).Delete(); // Mono's Rows.Remove leaves the bound row
                     }
                 }
             }
@@ -447,7 +451,7 @@ namespace EcrSystem.Controls
                 {
                     if (Msgbox.ShowYesNo(111169))
                     {
-                        grdData.Rows.Remove(grdData.CurrentRow);
+                        ((DataRowView)grdData.CurrentRow.DataBoundItem).Delete(); // as above
                     }
                 }
             }

@@ -180,6 +180,16 @@ namespace EcrSystem.Windows
             {
                 dlg.Document = doc;
                 dlg.Text = title;
+                // Mono's preview print button (Tag 0) only writes to the console: print to the printer here
+                foreach (ToolBar bar in dlg.Controls.OfType<ToolBar>())
+                    bar.ButtonClick += (s, e) =>
+                    {
+                        if (e.Button.Tag is int && (int)e.Button.Tag == 0)
+                        {
+                            doc.PrintController = new StandardPrintController();
+                            doc.Print();
+                        }
+                    };
                 dlg.ShowDialog();
             }
         }
@@ -190,7 +200,8 @@ namespace EcrSystem.Windows
             foreach (DataGridViewColumn col in cols)
             {
                 float w = col.Width * scale;
-                g.DrawString(text(col), font, brush, new RectangleF(x, y, w, font.GetHeight(g) + 2), new StringFormat(StringFormatFlags.NoWrap));
+                // drawn at a point: Mono's printer graphics drop text drawn into a rectangle
+                g.DrawString(text(col), font, brush, x, y);
                 x += w;
             }
         }

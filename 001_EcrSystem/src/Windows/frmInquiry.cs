@@ -46,7 +46,8 @@ namespace EcrSystem.Windows
             EndValue = dtpEnd.Value.Date.AddDays(1).AddSeconds(-1);
             FilteValue = "";
             if (cboFilter.SelectedItem != null && txtFilter.Text.Trim() != "")
-                FilteValue = string.Format(((FilterItem)cboFilter.SelectedItem).Template, txtFilter.Text.Trim());
+                // 篩選值放在樣板的引號內: 單引號加倍
+                FilteValue = string.Format(((FilterItem)cboFilter.SelectedItem).Template, txtFilter.Text.Trim().Replace("'", "''"));
         }
 
         private void InitializeComponent()

@@ -21,16 +21,6 @@ namespace EcrSystem.Tests
             Directory.CreateDirectory(Dir);
         }
 
-        /// <summary>Clicks a toolbar button with the mouse (Mono's PerformClick raises no ItemClicked).</summary>
-        static void Press(frmMain main, string name)
-        {
-            ToolStrip bar = (ToolStrip)main.Controls["tsMain"];
-            Rectangle b = bar.Items[name].Bounds;
-            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, b.X + b.Width / 2, b.Y + b.Height / 2, 0);
-            foreach (string m in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
-                typeof(ToolStrip).GetMethod(m, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(bar, new object[] { e });
-        }
-
         static ToolStripItem Edit(wpParamPart page, string name)
         {
             return ((ToolStrip)page.Controls["tsEdit"]).Items[name];

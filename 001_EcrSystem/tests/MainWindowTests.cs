@@ -12,11 +12,6 @@ namespace EcrSystem.Tests
 {
     public class MainWindowTests : TestBase
     {
-        static ToolStripItem Tool(frmMain main, string name)
-        {
-            return ((ToolStrip)main.Controls["tsMain"]).Items[name];
-        }
-
         [Fact]
         public void StartCreatesDatabaseAndShowsFunctionTreeInCurrentLanguage()
         {

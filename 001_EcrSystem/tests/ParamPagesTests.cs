@@ -14,29 +14,6 @@ namespace EcrSystem.Tests
     /// <summary>Register options, the two parameter pages and the shortcut key dialog.</summary>
     public class ParamPagesTests : TestBase
     {
-        static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)AllControls(parent).First(c => c.Name == name);
-        }
-
-        static ToolStripItem Tool(frmMain main, string name)
-        {
-            return ((ToolStrip)main.Controls["tsMain"]).Items[name];
-        }
-
-        /// <summary>
-        /// Clicks a toolbar button with the mouse (Mono's ToolStripItem.PerformClick raises no
-        /// ItemClicked, which the main window listens to).
-        /// </summary>
-        static void Press(frmMain main, string name)
-        {
-            ToolStrip bar = (ToolStrip)main.Controls["tsMain"];
-            Rectangle b = bar.Items[name].Bounds;
-            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, b.X + b.Width / 2, b.Y + b.Height / 2, 0);
-            foreach (string m in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
-                typeof(ToolStrip).GetMethod(m, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(bar, new object[] { e });
-        }
-
         static object Stored(string field)
         {
             return OleDatabase.GetScalar("select " + field + " from params where ID = 1");

@@ -50,6 +50,22 @@ namespace EcrSystem.Tests
             return (T)main.CurrentPart;
         }
 
+        protected static ToolStripItem Tool(frmMain main, string name)
+        {
+            return ((ToolStrip)main.Controls["tsMain"]).Items[name];
+        }
+
+        /// <summary>Presses a button of the main window's toolbar.</summary>
+        protected static void Press(frmMain main, string name)
+        {
+            Tool(main, name).PerformClick();
+        }
+
+        protected static T Find<T>(Control parent, string name) where T : Control
+        {
+            return AllControls(parent).OfType<T>().First(c => c.Name == name);
+        }
+
         /// <summary>
         /// Runs action while a timer answers the dialogs it opens by pressing the button with one of
         /// the given texts, one answer per dialog, in order; returns the texts the dialogs showed.

@@ -111,5 +111,47 @@ namespace EcrSystem.Controls
         public virtual void OnClose()
         {
         }
+
+        //设置Control状态发生变化时可用确认菜单！  
+        //Must set DataMember of Control.
+        protected void BindContrlEven(Control ctlCollention)
+        {
+            foreach (Control ctl in ctlCollention.Controls)
+            {
+                if (ctl is TextBox)
+                {
+                    ctl.TextChanged += new System.EventHandler(textbox_Changed);
+                }
+                else if (ctl is CheckBox)
+                {
+                    ((CheckBox)ctl).CheckedChanged += new System.EventHandler(ctl_Validated);
+                }
+                else if (ctl is ComboBox)
+                {
+                    (ctl as ComboBox).SelectedIndexChanged += new EventHandler(ctl_Validated);
+                }
+                else if (ctl is GroupBox)
+                {
+                    BindContrlEven(ctl);
+                }
+            }
+        }
+        
+        protected void textbox_Changed(object sender, System.EventArgs e)
+        {
+            EcrSystem.Windows.ToolStripEnableManage.SaveItem.Raise(true);
+            EcrSystem.Windows.ToolStripEnableManage.CancelItem.Raise(true);
+        }
+
+        protected void ctl_Validated(object sender, System.EventArgs e)
+        {
+            EcrSystem.Windows.ToolStripEnableManage.SaveItem.Raise(true);
+            EcrSystem.Windows.ToolStripEnableManage.CancelItem.Raise(true);
+
+            if ((sender as Control).DataBindings.Count > 0)
+            {
+                (sender as Control).DataBindings[0].WriteValue();
+            }
+        }
     }
 }

@@ -42,47 +42,6 @@ namespace EcrSystem.Controls
             }
         }
 
-        //控件变化时可用确认菜单
-        private void BindContrlEven(Control ctlCollention)
-        {
-            foreach (Control ctl in ctlCollention.Controls)
-            {
-                if (ctl is TextBox)
-                {
-                    ctl.TextChanged += new System.EventHandler(textbox_Changed);
-                }
-                else if (ctl is CheckBox)
-                {
-                    ((CheckBox)ctl).CheckedChanged += new System.EventHandler(ctl_Validated);
-                }
-                else if (ctl is ComboBox)
-                {
-                    (ctl as ComboBox).SelectedIndexChanged += new EventHandler(ctl_Validated);
-                }
-                else if (ctl is GroupBox)
-                {
-                    BindContrlEven(ctl);
-                }
-            }
-        }
-
-        private void textbox_Changed(object sender, System.EventArgs e)
-        {
-            EcrSystem.Windows.ToolStripEnableManage.SaveItem.Raise(true);
-            EcrSystem.Windows.ToolStripEnableManage.CancelItem.Raise(true);
-        }
-
-        private void ctl_Validated(object sender, System.EventArgs e)
-        {
-            EcrSystem.Windows.ToolStripEnableManage.SaveItem.Raise(true);
-            EcrSystem.Windows.ToolStripEnableManage.CancelItem.Raise(true);
-
-            if ((sender as Control).DataBindings.Count > 0)
-            {
-                (sender as Control).DataBindings[0].WriteValue();
-            }
-        }
-
         //勾选与下拉值写回 (与 SetControls 逐位对应)
         private void SetCheckValues()
         {

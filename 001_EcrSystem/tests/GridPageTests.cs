@@ -26,51 +26,6 @@ namespace EcrSystem.Tests
             return ((ToolStrip)page.Controls["tsEdit"]).Items[name];
         }
 
-        /// <summary>Runs action while a timer hands each dialog it opens to the next handler.</summary>
-        static void OnDialogs(Action action, params Action<Form>[] handlers)
-        {
-            var open = Application.OpenForms.Cast<Form>().ToList();
-            var pending = new Queue<Action<Form>>(handlers);
-            Exception failed = null;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => !open.Contains(f) && f.Visible);
-                if (dialog == null)
-                    return;
-                open.Add(dialog);
-                // a dialog not asked for is closed, so that the test fails instead of waiting
-                if (pending.Count == 0)
-                {
-                    failed = new Exception("unexpected dialog: " + string.Join(" ", AllControls(dialog).Select(c => c.Text)));
-                    dialog.Close();
-                    return;
-                }
-                try { pending.Dequeue()(dialog); }
-                catch (Exception err) { failed = err; dialog.Close(); }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            Assert.Null(failed);
-            Assert.Empty(pending);
-        }
-
-        static Action<Form> Click(string text)
-        {
-            return f => AllControls(f).OfType<Button>().First(b => b.Text.Replace("&", "") == text).PerformClick();
-        }
-
-        /// <summary>Mono's file dialog: the name typed, then Save/Open.</summary>
-        static Action<Form> FileName(string path)
-        {
-            return f =>
-            {
-                AllControls(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                AllControls(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
-            };
-        }
-
         /// <summary>Types into a cell as a user does: select it, edit, leave.</summary>
         static void Type(DataGridView grid, int row, string column, string text)
         {
@@ -134,7 +89,7 @@ namespace EcrSystem.Tests
             using (frmMain main = StartMain())
             {
                 wpParamPart page = OpenPage<wpParamPart>(main, 130);
-                string[] shown = Answer(() => AddRow(page, "Name", "Over"), "OK");
+                var shown = OnDialogs(() => AddRow(page, "Name", "Over"), Click("OK"));
                 Assert.Single(shown);
             }
         }
@@ -207,9 +162,9 @@ namespace EcrSystem.Tests
                 DataGridView grid = page.grdData;
                 grid.ClearSelection();
                 grid.Rows[0].Selected = grid.Rows[1].Selected = true;
-                Answer(() => Press(main, "tsbDelete"), "No");
+                OnDialogs(() => Press(main, "tsbDelete"), Click("No"));
                 Assert.Equal(3L, OleDatabase.GetScalar("select count(*) from Department"));
-                Answer(() => Press(main, "tsbDelete"), "Yes");
+                OnDialogs(() => Press(main, "tsbDelete"), Click("Yes"));
                 Assert.Equal("3", Convert.ToString(OleDatabase.GetScalar("select group_concat(ID) from Department")));
 
                 AddRow(page, "Name", "Bakery");

@@ -44,8 +44,8 @@ namespace EcrSystem.Tests
                 {
                     // a page that asks for its dates first shows its search dialog; others show nothing
                     bool inquiryFirst = new Permit(Convert.ToInt32(((DataRow)node.Tag)["PermitID"])).InquiryFirst;
-                    string[] errors = Answer(() => { tree.SelectedNode = node; Application.DoEvents(); }, "OK");
-                    Assert.True(errors.Length == (inquiryFirst ? 1 : 0), node.Text + ": " + string.Join(" ", errors));
+                    var shown = OnDialogs(() => { tree.SelectedNode = node; Application.DoEvents(); }, inquiryFirst ? new[] { Click("OK") } : new Action<Form>[0]);
+                    Assert.True(shown.Count == (inquiryFirst ? 1 : 0), node.Text + ": " + string.Join(" ", shown));
                     Assert.NotNull(main.CurrentPart);
                     Assert.Equal(((DataRow)node.Tag)["ClassName"].ToString(), main.CurrentPart.GetType().Name);
                 }
@@ -97,9 +97,9 @@ namespace EcrSystem.Tests
                 Assert.False(Tool(main, "tsbCancel").Enabled);
 
                 OpenPage<WinPart>(main, 130);
-                Answer(() => Tool(main, "tsbDeleteAll").PerformClick(), "No");
+                OnDialogs(() => Press(main, "tsbDeleteAll"), Click("No"));
                 Assert.NotEqual(0L, Convert.ToInt64(OleDatabase.GetScalar("select count(*) from PluList")));
-                Answer(() => Tool(main, "tsbDeleteAll").PerformClick(), "Yes");
+                OnDialogs(() => Press(main, "tsbDeleteAll"), Click("Yes"));
                 Assert.Equal(0L, Convert.ToInt64(OleDatabase.GetScalar("select count(*) from PluList")));
             }
         }

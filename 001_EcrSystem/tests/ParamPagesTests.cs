@@ -31,43 +31,6 @@ namespace EcrSystem.Tests
             box.Parent.SelectNextControl(box, true, true, true, true);
         }
 
-        /// <summary>Runs action while a timer hands the first dialog it opens to handle.</summary>
-        static void OnDialog(Action action, Action<Form> handle)
-        {
-            var open = Application.OpenForms.Cast<Form>().ToList();
-            bool done = false;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => !open.Contains(f) && f.Visible);
-                if (dialog == null || done)
-                    return;
-                done = true;
-                handle(dialog);
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-            Assert.True(done);
-        }
-
-        /// <summary>Answers Mono's file dialog: file name typed, then its Save/Open button.</summary>
-        static void FileDialog(Action action, string path)
-        {
-            OnDialog(action, dialog =>
-            {
-                AllControls(dialog).OfType<ComboBox>().First(c => c.Name == "fileNameComboBox" || c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                AllControls(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
-            });
-        }
-
         [Fact]
         public void RegisterOptionsShowGroupStatusSaveReopenAndCancel()
         {
@@ -189,7 +152,7 @@ namespace EcrSystem.Tests
                 Assert.Equal(16L, Convert.ToInt64(Stored("NoteHeadEn2")));
                 Assert.Equal(256L, Convert.ToInt64(Stored("noteprint")));
 
-                FileDialog(() => Press(main, "tsbExport"), file);
+                OnDialogs(() => Press(main, "tsbExport"), FileName(file));
                 Assert.Contains("LINE TWELVE", File.ReadAllText(file));
 
                 Type(Find<TextBox>(page, "txtNoteHead12"), "CHANGED");
@@ -197,7 +160,7 @@ namespace EcrSystem.Tests
                 Press(main, "tsbSave");
                 Assert.Equal("CHANGED", Stored("NoteHead12"));
 
-                FileDialog(() => Press(main, "tsbImport"), file);
+                OnDialogs(() => Press(main, "tsbImport"), FileName(file));
                 Assert.Equal("LINE TWELVE", Stored("NoteHead12"));
                 Assert.Equal(16L, Convert.ToInt64(Stored("NoteHeadEn2")));
                 page = OpenPage<wp1000TParams>(main, 104);
@@ -241,7 +204,7 @@ namespace EcrSystem.Tests
             using (frmMain main = StartMain())
             {
                 wpParamAll all = OpenPage<wpParamAll>(main, 102);
-                OnDialog(() => Find<Button>(all, "btnShortCutSetting").PerformClick(), dialog =>
+                OnDialogs(() => Find<Button>(all, "btnShortCutSetting").PerformClick(), dialog =>
                 {
                     DataGridView grid = Keys(dialog);
                     Assert.Equal(new[] { "F1", "F2", "F3", "F4", "F5", "F6", "F7", "F8" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].FormattedValue.ToString()));
@@ -254,7 +217,7 @@ namespace EcrSystem.Tests
                 Assert.Equal(13L, Convert.ToInt64(OleDatabase.GetScalar("select FunctionID from ShortCutKey where Keyboard = 'Standard' and KeyNo = 2")));
 
                 wp1000TParams t = OpenPage<wp1000TParams>(main, 104);
-                OnDialog(() => Find<Button>(t, "btnShortCutSetting").PerformClick(), dialog =>
+                OnDialogs(() => Find<Button>(t, "btnShortCutSetting").PerformClick(), dialog =>
                 {
                     Assert.Equal("No Sale", Keys(dialog).Rows[1].Cells[1].FormattedValue);
                     Find<ComboBox>(dialog, "cboFunction").SelectedValue = 0;
@@ -266,7 +229,7 @@ namespace EcrSystem.Tests
             using (frmMain main = StartMain())
             {
                 wpParamAll all = OpenPage<wpParamAll>(main, 102);
-                OnDialog(() => Find<Button>(all, "btnShortCutSetting").PerformClick(), dialog =>
+                OnDialogs(() => Find<Button>(all, "btnShortCutSetting").PerformClick(), dialog =>
                 {
                     Assert.Equal(new[] { "K1", "K2", "K3", "K4" }, Keys(dialog).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].FormattedValue.ToString()));
                     Assert.Contains("Compact", AllControls(dialog).First(c => c.Name == "lbKeyboard").Text);

@@ -4,7 +4,6 @@ using System.Linq;
 using EcrSystem.Controls;
 using EcrSystem.Data;
 using Xunit;
-using static EcrSystem.Tests.SalesStockTests;
 
 namespace EcrSystem.Tests
 {
@@ -14,7 +13,7 @@ namespace EcrSystem.Tests
         static wpParamPart Report(Windows.frmMain main, int permitID, string begin, string end, string filter = "")
         {
             var page = OpenPage<wpParamPart>(main, permitID);
-            Drive(() => page.Inquiry(), Inquiry(begin, end, filter));
+            OnDialogs(() => page.Inquiry(), Inquiry(begin, end, filter));
             return page;
         }
 
@@ -42,7 +41,7 @@ namespace EcrSystem.Tests
                 foreach (var p in new[] { new { permit = 221, rows = 3 }, new { permit = 222, rows = 3 }, new { permit = 223, rows = 7 }, new { permit = 224, rows = 7 } })
                 {
                     wpParamPart page = null;
-                    Drive(() => page = OpenPage<wpParamPart>(main, p.permit), Inquiry("2026-12-01", "2026-12-03"));
+                    OnDialogs(() => page = OpenPage<wpParamPart>(main, p.permit), Inquiry("2026-12-01", "2026-12-03"));
                     Assert.Equal(p.rows, page.MapData.Rows.Count);
                     Assert.Contains(PublicData.GetMessage(111364) + ":22", (string)page.Tag);
                 }

@@ -35,7 +35,7 @@ namespace EcrSystem.Tests
         static wpSaleData OpenSales(frmMain main)
         {
             wpSaleData page = null;
-            Drive(() => page = OpenPage<wpSaleData>(main, 200), Inquiry("2026-12-01", "2026-12-03"));
+            OnDialogs(() => page = OpenPage<wpSaleData>(main, 200), Inquiry("2026-12-01", "2026-12-03"));
             return page;
         }
 
@@ -76,7 +76,7 @@ namespace EcrSystem.Tests
                 Assert.Contains(":57.00", footer.Text);
 
                 // no bills in the range: the footer hides and the lines clear
-                Drive(() => page.Inquiry(), Inquiry("2026-11-01", "2026-11-02"));
+                OnDialogs(() => page.Inquiry(), Inquiry("2026-11-01", "2026-11-02"));
                 Assert.Empty(page.MapData.Rows);
                 Assert.False(footer.Parent.Visible);
                 Assert.Empty(((DataTable)Detail(page).DataSource).Rows);
@@ -140,7 +140,7 @@ namespace EcrSystem.Tests
                 row["SendQuantity"] = 1;
                 page.MapData.Rows.Add(row);
 
-                var shown = Drive(() => Click(page, "btnRefreshStock"), Msg("Yes"), Msg("OK"));
+                var shown = OnDialogs(() => Click(page, "btnRefreshStock"), Click("Yes"), Click("OK"));
                 Assert.Equal(PublicData.GetMessage(111118), shown[1]);
                 Assert.Equal(new[] { 13m, 5m, 4m, 6m, 1m }, new[] { Stock(1, "1"), Stock(1, "2"), Stock(1, "3"), Stock(2, "2"), Stock(2, "4") });
                 Assert.Equal(0L, OleDatabase.GetScalar("select count(*) from SendPluBill where IsSended = 0 or AuditDate is null"));
@@ -148,7 +148,7 @@ namespace EcrSystem.Tests
                 Assert.Equal(3, page.MapData.NewRow()["ID"]);
 
                 // nothing pending: no question, nothing changes
-                Assert.Empty(Drive(() => Click(page, "btnRefreshStock")));
+                Assert.Empty(OnDialogs(() => Click(page, "btnRefreshStock")));
                 Assert.Equal(13m, Stock(1, "1"));
             }
         }
@@ -163,13 +163,13 @@ namespace EcrSystem.Tests
                 using (var main = StartMain())
                 {
                     var page = OpenPage<wpStock>(main, 201);
-                    var shown = Drive(() => Click(page, "btnBuildStockFile"), Folder(folder), Msg("OK"));
-                    Assert.Equal(PublicData.GetMessage(111118), shown[0]);
+                    var shown = OnDialogs(() => Click(page, "btnBuildStockFile"), Folder(folder), Click("OK"));
+                    Assert.Equal(PublicData.GetMessage(111118), shown[1]);
                     Assert.Equal(new[] { "M001_STO.TXT", "M002_STO.TXT" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n));
                     Assert.Equal(13m, Stock(1, "1"));
 
                     // nothing pending: message 112032
-                    shown = Drive(() => Click(page, "btnBuildStockFile"), Msg("OK"));
+                    shown = OnDialogs(() => Click(page, "btnBuildStockFile"), Click("OK"));
                     Assert.Equal(PublicData.GetMessage(112032), shown[0]);
                 }
                 // 64 blocks of 4096 bytes; block j holds sid j*100 .. j*100+62, 64 bytes a PLU at (sid - j*100) * 64
@@ -213,7 +213,7 @@ namespace EcrSystem.Tests
             using (var main = StartMain())
             {
                 var page = OpenPage<wpStock>(main, 201);
-                Drive(() => page.Import(), OpenFile(file), Msg("Yes"));
+                OnDialogs(() => page.Import(), FileName(file), Click("Yes"));
                 Assert.False(GridExpand.IsImportStock);
             }
             DataTable bill = OleDatabase.GetDataTable("select * from SendPluBill where IsSended = 0 order by PluID");
@@ -228,111 +228,40 @@ namespace EcrSystem.Tests
             using (var main = StartMain())
             {
                 var page = OpenPage<wpStock>(main, 201);
-                var shown = Drive(() => Click(page, "btnSetPassword"), Password("1111", "2222"), Msg("OK"), Cancel());
-                Assert.Equal(PublicData.GetMessage(100465), shown[0]);
+                var shown = OnDialogs(() => Click(page, "btnSetPassword"), Password("1111", "2222"), Click("OK"));
+                Assert.Equal(PublicData.GetMessage(100465), shown[1]);
                 Assert.Equal("0000", OleDatabase.GetScalar(QueryKeys.GetPassword));
 
-                shown = Drive(() => Click(page, "btnSetPassword"), Password("0000", "2222"), Msg("OK"));
-                Assert.Equal(PublicData.GetMessage(100466), shown[0]);
+                shown = OnDialogs(() => Click(page, "btnSetPassword"), Password("0000", "2222"), Click("OK"));
+                Assert.Equal(PublicData.GetMessage(100466), shown[1]);
                 Assert.Equal("2222", OleDatabase.GetScalar(QueryKeys.GetPassword));
             }
         }
 
-        // ---- dialogs: each step acts on the newest visible form that was not open before ----
-
-        internal static List<string> Drive(Action action, params Func<Form, List<string>, bool>[] steps)
+        static Action<Form> Password(string oldPassword, string newPassword)
         {
-            var shown = new List<string>();
-            var pending = new Queue<Func<Form, List<string>, bool>>(steps);
-            var before = Application.OpenForms.Cast<Form>().ToList();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            return f =>
             {
-                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => !before.Contains(x) && x.Visible);
-                if (f != null && pending.Count > 0 && pending.Peek()(f, shown))
-                    pending.Dequeue();
-                else if (f != null && pending.Count == 0)
-                    shown.Add("unexpected: " + f.Text);
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            Assert.Empty(pending);
-            return shown;
-        }
-
-        static bool Press(Form f, string text)
-        {
-            Button b = AllControls(f).OfType<Button>().FirstOrDefault(x => x.Text.Replace("&", "") == text);
-            if (b == null) return false;
-            // pressed after the tick, so a dialog the press opens gets its own ticks
-            f.BeginInvoke((Action)b.PerformClick);
-            return true;
-        }
-
-        // a message box: its text is recorded, then the button pressed
-        internal static Func<Form, List<string>, bool> Msg(string button)
-        {
-            return (f, shown) =>
-            {
-                if (!f.GetType().FullName.Contains("MessageBox")) return false;
-                shown.Add(string.Join(" ", AllControls(f).Where(c => !(c is Button)).Select(c => c.Text)).Trim());
-                string text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string;
-                if (text != null) shown[shown.Count - 1] = text;
-                return Press(f, button);
-            };
-        }
-
-        static Func<Form, List<string>, bool> Password(string oldPassword, string newPassword)
-        {
-            return (f, shown) =>
-            {
-                if (!(f is frmChangePassword)) return false;
                 f.Controls["txtOldPassword"].Text = oldPassword;
                 f.Controls["txtNewPassword"].Text = newPassword;
-                return Press(f, PublicData.GetMessage(100463));
+                // after the tick: OK, whose message the next step answers; a refused dialog is then cancelled
+                f.BeginInvoke((Action)(() =>
+                {
+                    Find<Button>(f, "btnOK").PerformClick();
+                    if (f.Visible)
+                        Find<Button>(f, "btnCancel").PerformClick();
+                }));
             };
-        }
-
-        static Func<Form, List<string>, bool> Cancel()
-        {
-            return (f, shown) => f is frmChangePassword && Press(f, PublicData.GetMessage(100464));
         }
 
         // the folder dialog: the folder chosen in its tree, then OK
-        static Func<Form, List<string>, bool> Folder(string path)
+        static Action<Form> Folder(string path)
         {
-            return (f, shown) =>
+            return f =>
             {
-                TreeView tree = AllControls(f).OfType<TreeView>().FirstOrDefault();
-                if (tree == null) return false;
+                TreeView tree = AllControls(f).OfType<TreeView>().First();
                 tree.GetType().GetProperty("SelectedPath", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(tree, path);
-                return Press(f, "OK");
-            };
-        }
-
-        // the open-file dialog: the file name typed, then Open
-        static Func<Form, List<string>, bool> OpenFile(string path)
-        {
-            return (f, shown) =>
-            {
-                ComboBox name = AllControls(f).OfType<ComboBox>().FirstOrDefault(c => c.Name == "fileNameComboBox" || c.DropDownStyle == ComboBoxStyle.DropDown);
-                if (name == null) return false;
-                name.Text = path;
-                return Press(f, "Open");
-            };
-        }
-
-        internal static Func<Form, List<string>, bool> Inquiry(string begin, string end, string filter = "")
-        {
-            return (f, shown) =>
-            {
-                if (!(f is frmInquiry)) return false;
-                var dates = AllControls(f).OfType<DateTimePicker>().ToList();
-                dates[0].Value = DateTime.Parse(begin);
-                dates[1].Value = DateTime.Parse(end);
-                f.Controls["txtFilter"].Text = filter;
-                return Press(f, "OK");
+                Click("OK")(f);
             };
         }
     }

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using EcrSystem.Data;
 using EcrSystem.Windows;
@@ -67,51 +69,67 @@ namespace EcrSystem.Tests
         }
 
         /// <summary>
-        /// Runs action while a timer answers the dialogs it opens by pressing the button with one of
-        /// the given texts, one answer per dialog, in order; returns the texts the dialogs showed.
+        /// Runs action while a timer hands each dialog it opens to the next step, in order, and
+        /// returns what each dialog said; a dialog no step is left for is closed. All steps must run.
         /// </summary>
-        protected static string[] Answer(Action action, params string[] buttons)
+        protected static List<string> OnDialogs(Action action, params Action<Form>[] steps)
         {
-            var shown = new System.Collections.Generic.List<string>();
-            var pending = new System.Collections.Generic.Queue<string>(buttons);
+            var shown = new List<string>();
+            var pending = new Queue<Action<Form>>(steps);
             var open = Application.OpenForms.Cast<Form>().ToList();
+            Exception failed = null;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => !open.Contains(f) && f.Visible);
                 if (dialog == null)
                     return;
-                // a dialog not asked for is closed, so that the test fails instead of waiting
-                Button button = pending.Count == 0 ? null : AllControls(dialog).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == pending.Peek());
-                if (button == null && pending.Count > 0)
-                    return;
-                // Mono's message box draws its text itself: read it from the form's string fields
-                var fields = dialog.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(dialog) as string);
-                shown.Add(string.Join(" ", AllControls(dialog).Where(c => !(c is Button)).Select(c => c.Text).Concat(fields)) + " " + dialog.Text);
                 open.Add(dialog);
-                if (button == null)
-                {
-                    dialog.Close();
-                    return;
-                }
-                pending.Dequeue();
-                button.PerformClick();
+                // Mono's message box draws its text itself and keeps it in a field
+                string text = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(dialog) as string;
+                shown.Add(text ?? string.Join(" ", AllControls(dialog).Where(c => !(c is Button)).Select(c => c.Text)).Trim());
+                try { (pending.Count == 0 ? (f => f.Close()) : pending.Dequeue())(dialog); }
+                catch (Exception err) { failed = err; dialog.Close(); }
             };
             timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-            return shown.ToArray();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            Assert.Null(failed);
+            Assert.Empty(pending);
+            return shown;
         }
 
-        protected static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
+        /// <summary>A step that presses the dialog's button with this text.</summary>
+        protected static Action<Form> Click(string text)
+        {
+            // pressed after the tick, so that a dialog the press opens gets ticks of its own
+            return f => f.BeginInvoke((Action)AllControls(f).OfType<Button>().First(b => b.Text.Replace("&", "") == text).PerformClick);
+        }
+
+        /// <summary>Mono's file dialog: the name typed, then Save/Open.</summary>
+        protected static Action<Form> FileName(string path)
+        {
+            return f =>
+            {
+                AllControls(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                AllControls(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
+            };
+        }
+
+        /// <summary>The search dialog: dates and filter, then OK.</summary>
+        protected static Action<Form> Inquiry(string begin, string end, string filter = "")
+        {
+            return f =>
+            {
+                var dates = AllControls(f).OfType<DateTimePicker>().ToList();
+                dates[0].Value = DateTime.Parse(begin);
+                dates[1].Value = DateTime.Parse(end);
+                f.Controls["txtFilter"].Text = filter;
+                Click("OK")(f);
+            };
+        }
+
+        protected static IEnumerable<Control> AllControls(Control parent)
         {
             foreach (Control c in parent.Controls)
             {

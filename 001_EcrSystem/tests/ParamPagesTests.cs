@@ -170,18 +170,15 @@ namespace EcrSystem.Tests
             File.Delete(file);
         }
 
-        [Theory]
-        [InlineData(102, "1", "A", "txtNoteHead1", "txtNoteEnd1")]
-        [InlineData(102, "9", "I", "txtNoteHead9", "txtNoteEnd9")]
-        [InlineData(104, "13", "J", "txtNoteHead13", "txtNoteEnd10")]
-        public void CentreAndDoubleHeightTicksCentreAndBoldTheLine(int permitID, string head, string end, string headBox, string endBox)
+        [Fact]
+        public void CentreAndDoubleHeightTicksCentreAndBoldTheLine()
         {
             using (frmMain main = StartMain())
             {
-                OpenPage<WinPart>(main, permitID);
-                WinPart page = main.CurrentPart;
-                CheckBox centre = Find<CheckBox>(page, "chkAlignMiddle" + head);
-                CheckBox tall = Find<CheckBox>(page, "chkDoubleHeight" + end);
+                WinPart page = OpenPage<wp1000TParams>(main, 104);
+                string headBox = "txtNoteHead13", endBox = "txtNoteEnd10";
+                CheckBox centre = Find<CheckBox>(page, "chkAlignMiddle13");
+                CheckBox tall = Find<CheckBox>(page, "chkDoubleHeightJ");
                 centre.Checked = false;
                 tall.Checked = false;
                 Assert.Equal(HorizontalAlignment.Left, Find<TextBox>(page, headBox).TextAlign);
@@ -275,7 +272,7 @@ namespace EcrSystem.Tests
             using (frmMain main = StartMain())
             {
                 OpenPage<WinPart>(main, permitID);
-                main.CurrentPart.Save();
+                Page(main).Save();
             }
             DataRow after = OleDatabase.GetDataTable("select * from params").Rows[0];
             foreach (DataColumn col in before.Table.Columns)

@@ -2800,7 +2800,6 @@ namespace EcrSystem.Controls
             this.chkDoubleHeightA.TabIndex = 61;
             this.chkDoubleHeightA.Text = "chkDoubleHeightA";
             this.chkDoubleHeightA.UseVisualStyleBackColor = true;
-            this.chkDoubleHeightA.CheckedChanged += new System.EventHandler(this.chkDoubleHeightA_CheckedChanged);
             // chkAlignMiddleA
             this.chkAlignMiddleA.AutoSize = true;
             this.chkAlignMiddleA.Location = new System.Drawing.Point(388, 20);
@@ -2809,7 +2808,6 @@ namespace EcrSystem.Controls
             this.chkAlignMiddleA.TabIndex = 60;
             this.chkAlignMiddleA.Text = "chkAlignMiddleA";
             this.chkAlignMiddleA.UseVisualStyleBackColor = true;
-            this.chkAlignMiddleA.CheckedChanged += new System.EventHandler(this.chkAlignMiddleA_CheckedChanged);
             // chkPrintB
             this.chkPrintB.AutoSize = true;
             this.chkPrintB.Location = new System.Drawing.Point(118, 40);
@@ -2826,7 +2824,6 @@ namespace EcrSystem.Controls
             this.chkDoubleHeightB.TabIndex = 58;
             this.chkDoubleHeightB.Text = "chkDoubleHeightB";
             this.chkDoubleHeightB.UseVisualStyleBackColor = true;
-            this.chkDoubleHeightB.CheckedChanged += new System.EventHandler(this.chkDoubleHeightB_CheckedChanged);
             // chkAlignMiddleB
             this.chkAlignMiddleB.AutoSize = true;
             this.chkAlignMiddleB.Location = new System.Drawing.Point(388, 40);
@@ -2835,7 +2832,6 @@ namespace EcrSystem.Controls
             this.chkAlignMiddleB.TabIndex = 57;
             this.chkAlignMiddleB.Text = "chkAlignMiddleB";
             this.chkAlignMiddleB.UseVisualStyleBackColor = true;
-            this.chkAlignMiddleB.CheckedChanged += new System.EventHandler(this.chkAlignMiddleB_CheckedChanged);
             // chkPrintC
             this.chkPrintC.AutoSize = true;
             this.chkPrintC.Location = new System.Drawing.Point(118, 62);
@@ -2852,7 +2848,6 @@ namespace EcrSystem.Controls
             this.chkDoubleHeightC.TabIndex = 55;
             this.chkDoubleHeightC.Text = "checkBox47";
             this.chkDoubleHeightC.UseVisualStyleBackColor = true;
-            this.chkDoubleHeightC.CheckedChanged += new System.EventHandler(this.chkDoubleHeightC_CheckedChanged);
             // chkAlignMiddleC
             this.chkAlignMiddleC.AutoSize = true;
             this.chkAlignMiddleC.Location = new System.Drawing.Point(388, 62);
@@ -2861,7 +2856,6 @@ namespace EcrSystem.Controls
             this.chkAlignMiddleC.TabIndex = 54;
             this.chkAlignMiddleC.Text = "checkBox48";
             this.chkAlignMiddleC.UseVisualStyleBackColor = true;
-            this.chkAlignMiddleC.CheckedChanged += new System.EventHandler(this.chkAlignMiddleC_CheckedChanged);
             // chkPrintD
             this.chkPrintD.AutoSize = true;
             this.chkPrintD.Location = new System.Drawing.Point(118, 83);
@@ -2878,7 +2872,6 @@ namespace EcrSystem.Controls
             this.chkDoubleHeightD.TabIndex = 52;
             this.chkDoubleHeightD.Text = "checkBox50";
             this.chkDoubleHeightD.UseVisualStyleBackColor = true;
-            this.chkDoubleHeightD.CheckedChanged += new System.EventHandler(this.chkDoubleHeightD_CheckedChanged);
             // chkAlignMiddleD
             this.chkAlignMiddleD.AutoSize = true;
             this.chkAlignMiddleD.Location = new System.Drawing.Point(388, 83);
@@ -2887,7 +2880,6 @@ namespace EcrSystem.Controls
             this.chkAlignMiddleD.TabIndex = 51;
             this.chkAlignMiddleD.Text = "checkBox51";
             this.chkAlignMiddleD.UseVisualStyleBackColor = true;
-            this.chkAlignMiddleD.CheckedChanged += new System.EventHandler(this.chkAlignMiddleD_CheckedChanged);
             // chkPrintE
             this.chkPrintE.AutoSize = true;
             this.chkPrintE.Location = new System.Drawing.Point(118, 105);
@@ -2904,7 +2896,6 @@ namespace EcrSystem.Controls
             this.chkDoubleHeightE.TabIndex = 49;
             this.chkDoubleHeightE.Text = "checkBox53";
             this.chkDoubleHeightE.UseVisualStyleBackColor = true;
-            this.chkDoubleHeightE.CheckedChanged += new System.EventHandler(this.chkDoubleHeightE_CheckedChanged);
             // chkAlignMiddleE
             this.chkAlignMiddleE.AutoSize = true;
             this.chkAlignMiddleE.Location = new System.Drawing.Point(388, 105);
@@ -2913,7 +2904,6 @@ namespace EcrSystem.Controls
             this.chkAlignMiddleE.TabIndex = 48;
             this.chkAlignMiddleE.Text = "checkBox54";
             this.chkAlignMiddleE.UseVisualStyleBackColor = true;
-            this.chkAlignMiddleE.CheckedChanged += new System.EventHandler(this.chkAlignMiddleE_CheckedChanged);
             // chkPrintF
             this.chkPrintF.AutoSize = true;
             this.chkPrintF.Location = new System.Drawing.Point(118, 127);
@@ -2930,7 +2920,6 @@ namespace EcrSystem.Controls
             this.chkDoubleHeightF.TabIndex = 46;
             this.chkDoubleHeightF.Text = "checkBox56";
             this.chkDoubleHeightF.UseVisualStyleBackColor = true;
-            this.chkDoubleHeightF.CheckedChanged += new System.EventHandler(this.chkDoubleHeightF_CheckedChanged);
             // chkAlignMiddleF
             this.chkAlignMiddleF.AutoSize = true;
             this.chkAlignMiddleF.Location = new System.Drawing.Point(388, 127);
@@ -2939,7 +2928,6 @@ namespace EcrSystem.Controls
             this.chkAlignMiddleF.TabIndex = 45;
             this.chkAlignMiddleF.Text = "checkBox57";
             this.chkAlignMiddleF.UseVisualStyleBackColor = true;
-            this.chkAlignMiddleF.CheckedChanged += new System.EventHandler(this.chkAlignMiddleF_CheckedChanged);
             // chkPrintG
             this.chkPrintG.AutoSize = true;
             this.chkPrintG.Location = new System.Drawing.Point(118, 149);
@@ -2956,7 +2944,6 @@ namespace EcrSystem.Controls
             this.chkDoubleHeightG.TabIndex = 43;
             this.chkDoubleHeightG.Text = "checkBox59";
             this.chkDoubleHeightG.UseVisualStyleBackColor = true;
-            this.chkDoubleHeightG.CheckedChanged += new System.EventHandler(this.chkDoubleHeightG_CheckedChanged);
             // chkAlignMiddleG
             this.chkAlignMiddleG.AutoSize = true;
             this.chkAlignMiddleG.Location = new System.Drawing.Point(388, 149);
@@ -2965,7 +2952,6 @@ namespace EcrSystem.Controls
             this.chkAlignMiddleG.TabIndex = 42;
             this.chkAlignMiddleG.Text = "checkBox60";
             this.chkAlignMiddleG.UseVisualStyleBackColor = true;
-            this.chkAlignMiddleG.CheckedChanged += new System.EventHandler(this.chkAlignMiddleG_CheckedChanged);
             // chkPrintH
             this.chkPrintH.AutoSize = true;
             this.chkPrintH.Location = new System.Drawing.Point(118, 171);
@@ -2982,7 +2968,6 @@ namespace EcrSystem.Controls
             this.chkDoubleHeightH.TabIndex = 40;
             this.chkDoubleHeightH.Text = "checkBox62";
             this.chkDoubleHeightH.UseVisualStyleBackColor = true;
-            this.chkDoubleHeightH.CheckedChanged += new System.EventHandler(this.chkDoubleHeightH_CheckedChanged);
             // chkAlignMiddleH
             this.chkAlignMiddleH.AutoSize = true;
             this.chkAlignMiddleH.Location = new System.Drawing.Point(388, 171);
@@ -2991,7 +2976,6 @@ namespace EcrSystem.Controls
             this.chkAlignMiddleH.TabIndex = 39;
             this.chkAlignMiddleH.Text = "checkBox63";
             this.chkAlignMiddleH.UseVisualStyleBackColor = true;
-            this.chkAlignMiddleH.CheckedChanged += new System.EventHandler(this.chkAlignMiddleH_CheckedChanged);
             // chkPrintI
             this.chkPrintI.AutoSize = true;
             this.chkPrintI.Location = new System.Drawing.Point(118, 189);
@@ -3008,7 +2992,6 @@ namespace EcrSystem.Controls
             this.chkDoubleHeightI.TabIndex = 37;
             this.chkDoubleHeightI.Text = "checkBox65";
             this.chkDoubleHeightI.UseVisualStyleBackColor = true;
-            this.chkDoubleHeightI.CheckedChanged += new System.EventHandler(this.chkDoubleHeightI_CheckedChanged);
             // chkAlignMiddleI
             this.chkAlignMiddleI.AutoSize = true;
             this.chkAlignMiddleI.Location = new System.Drawing.Point(388, 189);
@@ -3017,7 +3000,6 @@ namespace EcrSystem.Controls
             this.chkAlignMiddleI.TabIndex = 36;
             this.chkAlignMiddleI.Text = "checkBox66";
             this.chkAlignMiddleI.UseVisualStyleBackColor = true;
-            this.chkAlignMiddleI.CheckedChanged += new System.EventHandler(this.chkAlignMiddleI_CheckedChanged);
             // lbLineI
             this.lbLineI.AutoSize = true;
             this.lbLineI.Location = new System.Drawing.Point(20, 191);
@@ -3132,7 +3114,6 @@ namespace EcrSystem.Controls
             this.chkAlignMiddle9.TabIndex = 35;
             this.chkAlignMiddle9.Text = "checkBox39";
             this.chkAlignMiddle9.UseVisualStyleBackColor = true;
-            this.chkAlignMiddle9.CheckedChanged += new System.EventHandler(this.chkAlignMiddle9_CheckedChanged);
             // chkDoubleHeight9
             this.chkDoubleHeight9.AutoSize = true;
             this.chkDoubleHeight9.Location = new System.Drawing.Point(247, 195);
@@ -3141,7 +3122,6 @@ namespace EcrSystem.Controls
             this.chkDoubleHeight9.TabIndex = 34;
             this.chkDoubleHeight9.Text = "checkBox38";
             this.chkDoubleHeight9.UseVisualStyleBackColor = true;
-            this.chkDoubleHeight9.CheckedChanged += new System.EventHandler(this.chkDoubleHeight9_CheckedChanged);
             // chkPrint9
             this.chkPrint9.AutoSize = true;
             this.chkPrint9.Location = new System.Drawing.Point(118, 195);
@@ -3158,7 +3138,6 @@ namespace EcrSystem.Controls
             this.chkAlignMiddle8.TabIndex = 32;
             this.chkAlignMiddle8.Text = "checkBox36";
             this.chkAlignMiddle8.UseVisualStyleBackColor = true;
-            this.chkAlignMiddle8.CheckedChanged += new System.EventHandler(this.chkAlignMiddle8_CheckedChanged);
             // chkDoubleHeight8
             this.chkDoubleHeight8.AutoSize = true;
             this.chkDoubleHeight8.Location = new System.Drawing.Point(247, 173);
@@ -3167,7 +3146,6 @@ namespace EcrSystem.Controls
             this.chkDoubleHeight8.TabIndex = 31;
             this.chkDoubleHeight8.Text = "checkBox35";
             this.chkDoubleHeight8.UseVisualStyleBackColor = true;
-            this.chkDoubleHeight8.CheckedChanged += new System.EventHandler(this.chkDoubleHeight8_CheckedChanged);
             // chkPrint8
             this.chkPrint8.AutoSize = true;
             this.chkPrint8.Location = new System.Drawing.Point(118, 173);
@@ -3184,7 +3162,6 @@ namespace EcrSystem.Controls
             this.chkAlignMiddle7.TabIndex = 29;
             this.chkAlignMiddle7.Text = "checkBox33";
             this.chkAlignMiddle7.UseVisualStyleBackColor = true;
-            this.chkAlignMiddle7.CheckedChanged += new System.EventHandler(this.chkAlignMiddle7_CheckedChanged);
             // chkDoubleHeight7
             this.chkDoubleHeight7.AutoSize = true;
             this.chkDoubleHeight7.Location = new System.Drawing.Point(247, 151);
@@ -3193,7 +3170,6 @@ namespace EcrSystem.Controls
             this.chkDoubleHeight7.TabIndex = 28;
             this.chkDoubleHeight7.Text = "checkBox32";
             this.chkDoubleHeight7.UseVisualStyleBackColor = true;
-            this.chkDoubleHeight7.CheckedChanged += new System.EventHandler(this.chkDoubleHeight7_CheckedChanged);
             // chkPrint7
             this.chkPrint7.AutoSize = true;
             this.chkPrint7.Location = new System.Drawing.Point(118, 151);
@@ -3210,7 +3186,6 @@ namespace EcrSystem.Controls
             this.chkAlignMiddle6.TabIndex = 26;
             this.chkAlignMiddle6.Text = "checkBox30";
             this.chkAlignMiddle6.UseVisualStyleBackColor = true;
-            this.chkAlignMiddle6.CheckedChanged += new System.EventHandler(this.chkAlignMiddle6_CheckedChanged);
             // chkDoubleHeight6
             this.chkDoubleHeight6.AutoSize = true;
             this.chkDoubleHeight6.Location = new System.Drawing.Point(247, 128);
@@ -3219,7 +3194,6 @@ namespace EcrSystem.Controls
             this.chkDoubleHeight6.TabIndex = 25;
             this.chkDoubleHeight6.Text = "checkBox29";
             this.chkDoubleHeight6.UseVisualStyleBackColor = true;
-            this.chkDoubleHeight6.CheckedChanged += new System.EventHandler(this.chkDoubleHeight6_CheckedChanged);
             // chkPrint6
             this.chkPrint6.AutoSize = true;
             this.chkPrint6.Location = new System.Drawing.Point(118, 128);
@@ -3236,7 +3210,6 @@ namespace EcrSystem.Controls
             this.chkAlignMiddle5.TabIndex = 23;
             this.chkAlignMiddle5.Text = "checkBox27";
             this.chkAlignMiddle5.UseVisualStyleBackColor = true;
-            this.chkAlignMiddle5.CheckedChanged += new System.EventHandler(this.chkAlignMiddle5_CheckedChanged);
             // chkDoubleHeight5
             this.chkDoubleHeight5.AutoSize = true;
             this.chkDoubleHeight5.Location = new System.Drawing.Point(247, 106);
@@ -3245,7 +3218,6 @@ namespace EcrSystem.Controls
             this.chkDoubleHeight5.TabIndex = 22;
             this.chkDoubleHeight5.Text = "checkBox26";
             this.chkDoubleHeight5.UseVisualStyleBackColor = true;
-            this.chkDoubleHeight5.CheckedChanged += new System.EventHandler(this.chkDoubleHeight5_CheckedChanged);
             // chkPrint5
             this.chkPrint5.AutoSize = true;
             this.chkPrint5.Location = new System.Drawing.Point(118, 106);
@@ -3262,7 +3234,6 @@ namespace EcrSystem.Controls
             this.chkAlignMiddle4.TabIndex = 20;
             this.chkAlignMiddle4.Text = "checkBox24";
             this.chkAlignMiddle4.UseVisualStyleBackColor = true;
-            this.chkAlignMiddle4.CheckedChanged += new System.EventHandler(this.chkAlignMiddle4_CheckedChanged);
             // chkDoubleHeight4
             this.chkDoubleHeight4.AutoSize = true;
             this.chkDoubleHeight4.Location = new System.Drawing.Point(247, 85);
@@ -3271,7 +3242,6 @@ namespace EcrSystem.Controls
             this.chkDoubleHeight4.TabIndex = 19;
             this.chkDoubleHeight4.Text = "checkBox23";
             this.chkDoubleHeight4.UseVisualStyleBackColor = true;
-            this.chkDoubleHeight4.CheckedChanged += new System.EventHandler(this.chkDoubleHeight4_CheckedChanged);
             // chkPrint4
             this.chkPrint4.AutoSize = true;
             this.chkPrint4.Location = new System.Drawing.Point(118, 85);
@@ -3288,7 +3258,6 @@ namespace EcrSystem.Controls
             this.chkAlignMiddle3.TabIndex = 17;
             this.chkAlignMiddle3.Text = "checkBox21";
             this.chkAlignMiddle3.UseVisualStyleBackColor = true;
-            this.chkAlignMiddle3.CheckedChanged += new System.EventHandler(this.chkAlignMiddle3_CheckedChanged);
             // chkDoubleHeight3
             this.chkDoubleHeight3.AutoSize = true;
             this.chkDoubleHeight3.Location = new System.Drawing.Point(247, 63);
@@ -3297,7 +3266,6 @@ namespace EcrSystem.Controls
             this.chkDoubleHeight3.TabIndex = 16;
             this.chkDoubleHeight3.Text = "checkBox20";
             this.chkDoubleHeight3.UseVisualStyleBackColor = true;
-            this.chkDoubleHeight3.CheckedChanged += new System.EventHandler(this.chkDoubleHeight3_CheckedChanged);
             // chkPrint3
             this.chkPrint3.AutoSize = true;
             this.chkPrint3.Location = new System.Drawing.Point(118, 63);
@@ -3314,7 +3282,6 @@ namespace EcrSystem.Controls
             this.chkAlignMiddle2.TabIndex = 14;
             this.chkAlignMiddle2.Text = "checkBox18";
             this.chkAlignMiddle2.UseVisualStyleBackColor = true;
-            this.chkAlignMiddle2.CheckedChanged += new System.EventHandler(this.chkAlignMiddle2_CheckedChanged);
             // chkDoubleHeight2
             this.chkDoubleHeight2.AutoSize = true;
             this.chkDoubleHeight2.Location = new System.Drawing.Point(247, 40);
@@ -3323,7 +3290,6 @@ namespace EcrSystem.Controls
             this.chkDoubleHeight2.TabIndex = 13;
             this.chkDoubleHeight2.Text = "checkBox17";
             this.chkDoubleHeight2.UseVisualStyleBackColor = true;
-            this.chkDoubleHeight2.CheckedChanged += new System.EventHandler(this.chkDoubleHeight2_CheckedChanged);
             // chkPrint2
             this.chkPrint2.AutoSize = true;
             this.chkPrint2.Location = new System.Drawing.Point(118, 40);
@@ -3340,7 +3306,6 @@ namespace EcrSystem.Controls
             this.chkAlignMiddle1.TabIndex = 11;
             this.chkAlignMiddle1.Text = "AlignMiddle1";
             this.chkAlignMiddle1.UseVisualStyleBackColor = true;
-            this.chkAlignMiddle1.CheckedChanged += new System.EventHandler(this.chkAlignMiddle1_CheckedChanged);
             // chkDoubleHeight1
             this.chkDoubleHeight1.AutoSize = true;
             this.chkDoubleHeight1.Location = new System.Drawing.Point(247, 18);
@@ -3349,7 +3314,6 @@ namespace EcrSystem.Controls
             this.chkDoubleHeight1.TabIndex = 10;
             this.chkDoubleHeight1.Text = "DoubleHeight1";
             this.chkDoubleHeight1.UseVisualStyleBackColor = true;
-            this.chkDoubleHeight1.CheckedChanged += new System.EventHandler(this.chkDoubleHeight1_CheckedChanged);
             // chkPrint1
             this.chkPrint1.AutoSize = true;
             this.chkPrint1.Location = new System.Drawing.Point(118, 18);

@@ -46,8 +46,8 @@ namespace EcrSystem.Tests
                     bool inquiryFirst = new Permit(Convert.ToInt32(((DataRow)node.Tag)["PermitID"])).InquiryFirst;
                     var shown = OnDialogs(() => { tree.SelectedNode = node; Application.DoEvents(); }, inquiryFirst ? new[] { Click("OK") } : new Action<Form>[0]);
                     Assert.True(shown.Count == (inquiryFirst ? 1 : 0), node.Text + ": " + string.Join(" ", shown));
-                    Assert.NotNull(main.CurrentPart);
-                    Assert.Equal(((DataRow)node.Tag)["ClassName"].ToString(), main.CurrentPart.GetType().Name);
+                    Assert.NotNull(Page(main));
+                    Assert.Equal(((DataRow)node.Tag)["ClassName"].ToString(), Page(main).GetType().Name);
                 }
                 // closing a grid page saves its column widths (OnClose)
                 wpParamPart plu = OpenPage<wpParamPart>(main, 130);

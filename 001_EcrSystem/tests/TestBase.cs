@@ -49,7 +49,13 @@ namespace EcrSystem.Tests
             TreeNode node = tree.Nodes.Cast<TreeNode>().First(n => Convert.ToInt32(((System.Data.DataRow)n.Tag)["PermitID"]) == permitID);
             tree.SelectedNode = node;
             Application.DoEvents();
-            return (T)main.CurrentPart;
+            return (T)Page(main);
+        }
+
+        /// <summary>The page the main window shows.</summary>
+        protected static Controls.WinPart Page(frmMain main)
+        {
+            return main.Controls["pnlPage"].Controls.OfType<Controls.WinPart>().SingleOrDefault();
         }
 
         protected static ToolStripItem Tool(frmMain main, string name)

@@ -67,11 +67,6 @@ namespace EcrSystem.Data
             return GetDataTable(string.Format(GetQuerySql(queryID), arg));
         }
 
-        public static DataTable GetDataTable(string sql)
-        {
-            return GetDataTable(sql, new object[0]);
-        }
-
         /// <summary>以 @p0, @p1 ... 帶入參數</summary>
         public static DataTable GetDataTable(string sql, params object[] args)
         {
@@ -89,22 +84,12 @@ namespace EcrSystem.Data
             return GetScalar(GetQuerySql(queryID));
         }
 
-        public static object GetScalar(string sql)
-        {
-            return GetScalar(sql, new object[0]);
-        }
-
         public static object GetScalar(string sql, params object[] args)
         {
             using (SqliteConnection conn = Open())
             {
                 return Command(conn, sql, args).ExecuteScalar();
             }
-        }
-
-        public static int ExecuteQuery(string sql)
-        {
-            return ExecuteQuery(sql, new object[0]);
         }
 
         public static int ExecuteQuery(string sql, params object[] args)

@@ -16,28 +16,28 @@ namespace EcrSystem.Data
         /// <summary>每日銷售統計</summary>
         public static DataTable GetSaleTotal(DateTime begin, DateTime end)
         {
-            return Query("select substr([Time], 1, 10) as SaleDate, count(distinct BillNumber || '-' || ifnull(MID, '')) as Bills, total(Qty) as Qty, total(Amount) as Amount from ("
+            return OleDatabase.GetDataTable("select substr([Time], 1, 10) as SaleDate, count(distinct BillNumber || '-' || ifnull(MID, '')) as Bills, total(Qty) as Qty, total(Amount) as Amount from ("
                 + Lines + Range + " and a.TradeType = 1) group by substr([Time], 1, 10) order by SaleDate", begin, end);
         }
 
         /// <summary>PLU 銷售統計</summary>
         public static DataTable GetPluTotal(DateTime begin, DateTime end)
         {
-            return Query("select PluID, PluName, total(Qty) as Qty, total(Amount) as Amount from (" + Lines + Range
+            return OleDatabase.GetDataTable("select PluID, PluName, total(Qty) as Qty, total(Amount) as Amount from (" + Lines + Range
                 + " and a.TradeType = 1 and a.Depart <> 0) group by PluID, PluName order by PluID", begin, end);
         }
 
         /// <summary>銷售金額前 25 名的 PLU</summary>
         public static DataTable GetTop25PluTotal(DateTime begin, DateTime end)
         {
-            return Query("select PluID, PluName, total(Qty) as Qty, total(Amount) as Amount from (" + Lines + Range
+            return OleDatabase.GetDataTable("select PluID, PluName, total(Qty) as Qty, total(Amount) as Amount from (" + Lines + Range
                 + " and a.TradeType = 1 and a.Depart <> 0) group by PluID, PluName order by total(Amount) desc limit 25", begin, end);
         }
 
         /// <summary>部門銷售統計, msg 為合計行</summary>
         public static DataTable GetDepartTotal(DateTime begin, DateTime end, ref string msg)
         {
-            DataTable dt = Query("select Depart, DepartName, total(Qty) as Qty, total(Amount) as Amount from (" + Lines + Range
+            DataTable dt = OleDatabase.GetDataTable("select Depart, DepartName, total(Qty) as Qty, total(Amount) as Amount from (" + Lines + Range
                 + " and a.TradeType = 1 and a.Depart <> 0) group by Depart, DepartName order by Depart", begin, end);
             msg = TotalLine(dt);
             return dt;
@@ -46,7 +46,7 @@ namespace EcrSystem.Data
         /// <summary>銷售明細 (含退貨), msg 為合計行</summary>
         public static DataTable GetAllSaleData(DateTime begin, DateTime end, ref string msg)
         {
-            DataTable dt = Query(Lines + Range + " order by a.[Time], a.BillNumber", begin, end);
+            DataTable dt = OleDatabase.GetDataTable(Lines + Range + " order by a.[Time], a.BillNumber", begin, end);
             msg = TotalLine(dt);
             return dt;
         }
@@ -54,7 +54,7 @@ namespace EcrSystem.Data
         /// <summary>退貨明細, msg 為合計行</summary>
         public static DataTable GetReturnData(DateTime begin, DateTime end, ref string msg)
         {
-            DataTable dt = Query(Lines + Range + " and a.TradeType = 0 order by a.[Time], a.BillNumber", begin, end);
+            DataTable dt = OleDatabase.GetDataTable(Lines + Range + " and a.TradeType = 0 order by a.[Time], a.BillNumber", begin, end);
             msg = TotalLine(dt);
             return dt;
         }
@@ -62,13 +62,13 @@ namespace EcrSystem.Data
         /// <summary>部門銷售記錄, filter 為查詢視窗的篩選條件</summary>
         public static DataTable GetDepartSaleRecord(DateTime begin, DateTime end, string filter)
         {
-            return Query(Filter(Lines + Range + " and a.TradeType = 1 and a.Depart <> 0", filter) + " order by Depart, [Time]", begin, end);
+            return OleDatabase.GetDataTable(Filter(Lines + Range + " and a.TradeType = 1 and a.Depart <> 0", filter) + " order by Depart, [Time]", begin, end);
         }
 
         /// <summary>指定 PLU 的銷售記錄, msg 為合計行</summary>
         public static DataTable GetFilterPluSale(DateTime begin, DateTime end, string filter, ref string msg)
         {
-            DataTable dt = Query(Filter(Lines + Range + " and a.TradeType = 1 and a.Depart <> 0", filter) + " order by PluID, [Time]", begin, end);
+            DataTable dt = OleDatabase.GetDataTable(Filter(Lines + Range + " and a.TradeType = 1 and a.Depart <> 0", filter) + " order by PluID, [Time]", begin, end);
             msg = TotalLine(dt);
             return dt;
         }
@@ -76,7 +76,7 @@ namespace EcrSystem.Data
         /// <summary>收銀員銷售統計</summary>
         public static DataTable GetCashierSale(DateTime begin, DateTime end)
         {
-            return Query("select Cashier, count(distinct BillNumber || '-' || ifnull(MID, '')) as Bills, total(Qty) as Qty, total(Amount) as Amount from ("
+            return OleDatabase.GetDataTable("select Cashier, count(distinct BillNumber || '-' || ifnull(MID, '')) as Bills, total(Qty) as Qty, total(Amount) as Amount from ("
                 + Lines + Range + " and a.TradeType = 1) group by Cashier order by Cashier", begin, end);
         }
 
@@ -95,14 +95,9 @@ namespace EcrSystem.Data
         // 依 [Time] 前 length 字元 (日期或年月) 分組
         static DataTable Financial(int length)
         {
-            return Query("select substr([Time], 1, @p0) as Period, total(case when TradeType = 1 then Amount else 0 end) as SaleAmount,"
+            return OleDatabase.GetDataTable("select substr([Time], 1, @p0) as Period, total(case when TradeType = 1 then Amount else 0 end) as SaleAmount,"
                 + " total(case when TradeType = 0 then Amount else 0 end) as ReturnAmount,"
                 + " total(case when TradeType = 1 then Amount else -Amount end) as Amount from (" + Lines + ") group by Period order by Period", length);
-        }
-
-        static DataTable Query(string sql, params object[] args)
-        {
-            return OleDatabase.GetDataTable(sql, args);
         }
 
         static string Filter(string sql, string filter)

@@ -12,7 +12,6 @@ namespace EcrSystem.EcrComm
     /// </summary>
     public class CommDataBase
     {
-        readonly bool isUpload;
         readonly string tableName, indexField;
         readonly int pageAddress, pageCount, recordSize, indexBase;
         readonly DataTable fields;
@@ -23,7 +22,6 @@ namespace EcrSystem.EcrComm
 
         public CommDataBase(DataTable ecrSetting, bool isUpload)
         {
-            this.isUpload = isUpload;
             DataRow dr = ecrSetting.Rows[0];
             tableName = Convert.ToString(dr["TableName"]);
             indexField = Convert.ToString(dr["IndexField"]);
@@ -97,7 +95,7 @@ namespace EcrSystem.EcrComm
         }
 
         /// <summary>自記錄讀出欄位值 (EcrComm.RevertData 的反向)</summary>
-        public static object GetFieldValue(byte[] record, int fieldType, int decimals, int bit, int offset, int length, bool maybeNegative)
+        static object GetFieldValue(byte[] record, int fieldType, int decimals, int bit, int offset, int length, bool maybeNegative)
         {
             byte[] bytes = ConvertUtils.GetFieldArray(record, offset, length);
             switch (fieldType)

@@ -20,7 +20,7 @@ namespace EcrSystem.Windows
         public static bool IsImportStock;
 
         /// <summary>顯示中的欄, 依畫面順序</summary>
-        static List<DataGridViewColumn> VisibleColumns(DataGridView grid)
+        internal static List<DataGridViewColumn> VisibleColumns(DataGridView grid)
         {
             return grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
         }

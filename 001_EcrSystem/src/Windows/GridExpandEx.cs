@@ -19,7 +19,7 @@ namespace EcrSystem.Windows
             dlg.Filter = "CSV (*.csv)|*.csv";
             if (dlg.ShowDialog() != DialogResult.OK)
                 return;
-            List<DataGridViewColumn> cols = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            List<DataGridViewColumn> cols = GridExpand.VisibleColumns(grid);
             using (StreamWriter sw = new StreamWriter(dlg.FileName, false, new UTF8Encoding(true)))
             {
                 sw.WriteLine(string.Join(",", cols.Select(c => Field(c.HeaderText))));

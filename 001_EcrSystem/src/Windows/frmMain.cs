@@ -57,12 +57,6 @@ namespace EcrSystem.Windows
             get { return instance; }
         }
 
-        /// <summary>目前作業頁面</summary>
-        public WinPart CurrentPart
-        {
-            get { return currentPart; }
-        }
-
         /// <summary>目前作業名稱</summary>
         public string FunctionName
         {
@@ -82,7 +76,7 @@ namespace EcrSystem.Windows
         }
 
         /// <summary>開啟功能樹節點的作業</summary>
-        public void OpenPart(TreeNode node)
+        private void OpenPart(TreeNode node)
         {
             DataRow dr = (DataRow)node.Tag;
             if (currentPart != null)

@@ -67,13 +67,10 @@ namespace EcrSystem.Tests
                 Assert.Equal(OleDatabase.GetScalar("select Name from linkPLU where ID = 1").ToString(), lines.Rows[2]["PluName"]);
                 Assert.Equal(3, SelectBill(page, 1).Rows.Count);
                 Assert.Single(SelectBill(page, 5).Rows);
-                // trade 0: one bill of 2.50; trade 1: five bills of 57.00
+                // trade 1: five sales of 57.00; trade 0: one refund of 2.50
                 Label footer = Footer(page);
                 Assert.True(footer.Parent.Visible);
-                Assert.Contains(":1 ", footer.Text);
-                Assert.Contains(":2.50", footer.Text);
-                Assert.Contains(":5 ", footer.Text);
-                Assert.Contains(":57.00", footer.Text);
+                Assert.Equal("Sales: Count:5 Amount:57.00   Refund: Count:1 Amount:2.50   ", footer.Text);
 
                 // no bills in the range: the footer hides and the lines clear
                 OnDialogs(() => page.Inquiry(), Inquiry("2026-11-01", "2026-11-02"));

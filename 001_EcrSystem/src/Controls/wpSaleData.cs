@@ -205,17 +205,17 @@ namespace EcrSystem.Controls
                 if (Convert.ToInt32(dr["Trade"]) == 0)
                 {
                     refundCnt += 1;
-                    salesAmnt += Convert.ToDecimal(dr["pt"]);
+                    refundAmnt += Convert.ToDecimal(dr["pt"]);
                 }
                 else if (Convert.ToInt32(dr["Trade"]) == 1)
                 {
                     salesCnt += 1;
-                    refundAmnt += Convert.ToDecimal(dr["pt"]);
+                    salesAmnt += Convert.ToDecimal(dr["pt"]);
                 }
             }
-            // Rows with Trade 0 fill placeholders {0} and {1}, and rows with Trade 1 fill {2} and
+            // Sales (Trade 1) fill placeholders {0} and {1}, and refunds (Trade 0) fill {2} and
             // {3}; rows with any other Trade value are left out of the footer.
-            return string.Format(bills, refundCnt, salesAmnt, salesCnt, refundAmnt);
+            return string.Format(bills, salesCnt, salesAmnt, refundCnt, refundAmnt);
         }
     }
 }

@@ -124,10 +124,10 @@ namespace EcrSystem.Tests
                 Assert.Equal(new object[] { "Coffee", "Coffee", "Coffee", "Cake" }, Column(page, "Name").Take(4).ToArray());
                 // Ctrl+C / Ctrl+V
                 grid.CurrentCell = grid.Rows[4].Cells["Name"];
-                typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Control | Keys.C) });
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Control | Keys.C) });
                 grid.ClearSelection();
                 grid.Rows[3].Cells["Name"].Selected = true;
-                typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Control | Keys.V) });
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Control | Keys.V) });
                 Assert.Equal("Bottle", Column(page, "Name")[3]);
 
                 page = OpenPage<wpParamPart>(main, 134);
@@ -150,6 +150,27 @@ namespace EcrSystem.Tests
                 page.grdData.Rows[0].Cells["Message"].Selected = true;
                 Edit(page, "tsbCenter").PerformClick();
                 Assert.Equal(new string(' ', (32 - 7) / 2) + "WELCOME", Column(page, "Message")[0]);
+            }
+        }
+
+        [Fact]
+        public void SaveStoresACenterOrInsertOnTheCurrentRow()
+        {
+            using (frmMain main = StartMain())
+            {
+                wpParamPart page = OpenPage<wpParamPart>(main, 134);
+                DataGridView grid = page.grdData;
+                Func<object[]> stored = () => OleDatabase.GetDataTable("select Message from ReceiptMessage order by ID").Rows.Cast<DataRow>().Select(r => r[0]).ToArray();
+                string centred = new string(' ', (48 - 7) / 2) + "WELCOME";
+                grid.CurrentCell = grid.Rows[0].Cells["Message"];
+                Edit(page, "tsbCenter").PerformClick();
+                Press(main, "tsbSave");
+                Assert.Equal(centred, stored()[0]);
+                Edit(page, "tsbCopy").PerformClick();
+                grid.CurrentCell = grid.Rows[2].Cells["Message"];
+                Edit(page, "tsbInsert").PerformClick();
+                Press(main, "tsbSave");
+                Assert.Equal(new object[] { centred, "THANK YOU", centred }, stored());
             }
         }
 
@@ -209,9 +230,13 @@ namespace EcrSystem.Tests
                 Assert.Equal(new object[] { 3.5m, 2.8m, 5.2m, 4m, 1m }, rows.Rows.Cast<DataRow>().Select(r => r["Price"]).ToArray());
                 Assert.Equal(new object[] { true, true, true, false, false }, rows.Rows.Cast<DataRow>().Select(r => r["Discount"]).ToArray());
 
+                // Import again, before and after a refused file: no error
+                Assert.Equal(2, OnDialogs(() => Press(main, "tsbImport"), FileName(xls), Click("Yes")).Count);
                 OnDialogs(() => Press(main, "tsbImport"), FileName(bad), Click("Yes"), Click("OK"));
                 Assert.Equal(5, Column(page, "Name").Count);
                 Assert.Equal(5L, OleDatabase.GetScalar("select count(*) from PluList"));
+                Assert.Equal(2, OnDialogs(() => Press(main, "tsbImport"), FileName(xls), Click("Yes")).Count);
+                Assert.Equal(6, page.grdData.Rows.Count); // five and the new-row line
             }
         }
 

@@ -43,7 +43,7 @@ namespace EcrSystem.Controls
             grdData.AllowUserToAddRows = permitData.AllowEdit;
             grdData.AllowUserToDeleteRows = permitData.AllowEdit;
             GetMapData();
-            grdData.KeyUp += new KeyEventHandler(grdData_KeyUp);
+            grdData.KeyDown += new KeyEventHandler(grdData_KeyUp); // Mono's grid gets no KeyUp for Ctrl+C/V
             grdData.CellEndEdit += new DataGridViewCellEventHandler(grdData_CellEndEdit);
             grdData.CellContentClick += new DataGridViewCellEventHandler(grdData_CellContentClick);
             // Mono's link cells lose UseColumnTextForLinkValue when cloned: show the column's text
@@ -406,6 +406,11 @@ namespace EcrSystem.Controls
             try
             {
                 Validate();
+                // Mono's Validate leaves the grid's current row pending: commit it (an untouched
+                // new-row line stays out)
+                grdData.EndEdit();
+                if (grdData.CurrentRow != null && !grdData.CurrentRow.IsNewRow)
+                    grdData.BindingContext[grdData.DataSource].EndCurrentEdit();
                 bool bSave = base.Save();
                 // The counters go back to -1 so the next new row reads its numbers from the saved
                 // data again.
@@ -514,10 +519,12 @@ namespace EcrSystem.Controls
                 try
                 {
                     //先清空数据
+                    // Without its new-row line, Mono's grid adds no pending row of its own while
+                    // the rows go. RejectChanges drops the rows added since the last load, so every
+                    // remaining row is only marked Deleted and stays in the collection. This is
+                    // what lets the loop call Delete while it enumerates Rows.
+                    grdData.AllowUserToAddRows = false;
                     this.MapData.RejectChanges();
-                    // RejectChanges has already dropped the rows added since the last load, so
-                    // every remaining row is only marked Deleted and stays in the collection. This
-                    // is what lets the loop call Delete while it enumerates Rows.
                     foreach (DataRow dr in this.MapData.Rows)
                     {
                         dr.Delete();
@@ -535,6 +542,7 @@ namespace EcrSystem.Controls
                     Msgbox.ShowError(err.Message);
                     Cancel();
                 }
+                grdData.AllowUserToAddRows = permitData.AllowEdit;
             }
         }
 

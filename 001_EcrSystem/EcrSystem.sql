@@ -83,7 +83,7 @@ INSERT INTO Messages VALUES (111106, 'Sales', '銷售');
 INSERT INTO Messages VALUES (111118, 'Completed.', '操作完成。');
 INSERT INTO Messages VALUES (111130, 'Importing replaces the existing rows. Continue?', '匯入將取代現有資料，是否繼續？');
 INSERT INTO Messages VALUES (111166, 'Send the data to the register?', '是否將資料傳送至收銀機？');
-INSERT INTO Messages VALUES (111169, 'Delete the selected rows?', '是否刪除選取的資料列？');
+INSERT INTO Messages VALUES (111169, 'Delete these rows?', '是否刪除這些資料列？');
 INSERT INTO Messages VALUES (111215, 'The file is not a BMP file.', '此檔案不是 BMP 檔案。');
 INSERT INTO Messages VALUES (111216, 'The image is not a monochrome bitmap.', '此圖片不是單色點陣圖。');
 INSERT INTO Messages VALUES (111217, 'Refund', '退貨');
@@ -554,7 +554,7 @@ INSERT INTO FlagDefine VALUES (2, 'Preset and open', '預設及開放');
 INSERT INTO FlagDefine VALUES (3, 'Price inhibited', '禁止價格');
 
 -- Permit: ID, QueryID, DefineType, Upload, Download, Save, Delete, Print, Import, Export, ExCSV, Inquiry, InquiryFirst, DeleteAll, MapTable, ShowEdit, ExpFlag
-INSERT INTO Permit VALUES (130, 1010, 0, 1, 1, 1, 1, 1, 1, 1, 1, 1, 0, 1, 'PluList', 2, 0);
+INSERT INTO Permit VALUES (130, 1010, 0, 1, 1, 1, 1, 1, 1, 1, 1, 1, 0, 1, 'PluList', 1, 0);
 INSERT INTO Permit VALUES (131, 1011, 0, 0, 0, 1, 1, 1, 1, 1, 1, 0, 0, 1, 'Department', 1, 0);
 INSERT INTO Permit VALUES (132, 1012, 0, 0, 0, 1, 1, 1, 1, 1, 1, 0, 0, 1, 'linkPLU', 1, 0);
 INSERT INTO Permit VALUES (133, 1013, 0, 0, 0, 1, 1, 1, 0, 1, 1, 0, 0, 0, 'Tender', 0, 0);

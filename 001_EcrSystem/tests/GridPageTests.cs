@@ -115,7 +115,7 @@ namespace EcrSystem.Tests
             {
                 wpParamPart page = OpenPage<wpParamPart>(main, 130);
                 DataGridView grid = page.grdData;
-                Assert.True(Edit(page, "tsbGenerate").Visible);
+                Assert.False(Edit(page, "tsbGenerate").Visible);
                 grid.CurrentCell = grid.Rows[0].Cells["Name"];
                 Edit(page, "tsbCopy").PerformClick();
                 grid.ClearSelection();

@@ -519,12 +519,13 @@ namespace EcrSystem.Controls
                 try
                 {
                     //先清空数据
-                    // Without its new-row line, Mono's grid adds no pending row of its own while
-                    // the rows go. RejectChanges drops the rows added since the last load, so every
-                    // remaining row is only marked Deleted and stays in the collection. This is
-                    // what lets the loop call Delete while it enumerates Rows.
+                    // Without its new-row line, Mono's grid adds no pending row of its own to the
+                    // rows while they go.
                     grdData.AllowUserToAddRows = false;
                     this.MapData.RejectChanges();
+                    // RejectChanges has already dropped the rows added since the last load, so
+                    // every remaining row is only marked Deleted and stays in the collection. This
+                    // is what lets the loop call Delete while it enumerates Rows.
                     foreach (DataRow dr in this.MapData.Rows)
                     {
                         dr.Delete();

@@ -260,6 +260,7 @@ INSERT INTO Messages VALUES (111922, 'Print "Orders receipt" with table system',
 INSERT INTO Messages VALUES (111923, 'Kitchen printer active', '啟用廚房印表機');
 INSERT INTO Messages VALUES (111924, 'Use internal printer on kitchen printer error', '廚房印表機錯誤時改用內建印表機');
 INSERT INTO Messages VALUES (111925, 'Check open tables before Z report', 'Z報表前檢查未結桌帳');
+INSERT INTO Messages VALUES (111926, 'Print header logo on "Orders receipt"', '「點單」列印表頭標誌');
 INSERT INTO Messages VALUES (111927, 'Print price on "Orders receipt"', '「點單」列印價格');
 INSERT INTO Messages VALUES (111928, 'Do not summarize items on "Orders" and "Kitchen receipt"', '「點單」及「廚房單」不合併品項');
 INSERT INTO Messages VALUES (111929, 'Do not print PLU number on any receipt (order, single, kitchen)', '所有單據(點單、單張、廚房)不列印PLU編號');

@@ -71,6 +71,11 @@ namespace EcrSystem.Tests
                 AddRow(page, "Name", "Milk");
                 AddRow(page, "Name", "Juice");
                 Type(grid, 5, "Price", "1250");
+                // a cleared amount (DBNull in .NET's grid; Mono's gives 0) stays empty
+                grid.Rows[6].Cells["Price"].Value = DBNull.Value;
+                typeof(DataGridView).GetMethod("OnCellEndEdit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["Price"].Index, 6) });
+                Assert.Equal(DBNull.Value, grid.Rows[6].Cells["Price"].Value);
                 Type(grid, 6, "Price", "2.5");
                 Press(main, "tsbSave");
                 DataTable saved = OleDatabase.GetDataTable("select * from PluList where cast(ID as int) > 5 order by sid");
@@ -303,6 +308,9 @@ namespace EcrSystem.Tests
                 wpParamPart page = OpenPage<wpParamPart>(main, 133);
                 DataGridView grid = page.grdData;
                 Assert.Equal("Setup", grid.Rows[1].Cells["Setup"].FormattedValue);
+                // the column's header (row -1, raised by .NET's grid, not Mono's) opens nothing
+                Assert.Empty(OnDialogs(() => typeof(wpParamPart).GetMethod("grdData_CellContentClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(page, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["Setup"].Index, -1) })));
                 OnDialogs(() => typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                     .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["Setup"].Index, 1) }), f =>
                 {

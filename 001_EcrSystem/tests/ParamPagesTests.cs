@@ -39,6 +39,7 @@ namespace EcrSystem.Tests
                 wpRegister page = OpenPage<wpRegister>(main, 101);
                 Assert.Equal("#3[10]", Find<GroupBox>(page, "groupC").Text);
                 Assert.True(Find<CheckBox>(page, "chkC1").Checked);
+                Assert.Equal("Print header logo on \"Orders receipt\"", Find<CheckBox>(page, "chkJ2").Text);
                 Assert.False(Tool(main, "tsbSave").Enabled);
 
                 Find<CheckBox>(page, "chkA1").Checked = true;

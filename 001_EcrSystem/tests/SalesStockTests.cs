@@ -147,6 +147,15 @@ namespace EcrSystem.Tests
                 // nothing pending: no question, nothing changes
                 Assert.Empty(OnDialogs(() => Click(page, "btnRefreshStock")));
                 Assert.Equal(13m, Stock(1, "1"));
+
+                // a row not saved yet is saved first and counts
+                row = page.MapData.NewRow();
+                row["EcrCode"] = 2;
+                row["PluID"] = "4";
+                row["SendQuantity"] = 2;
+                page.MapData.Rows.Add(row);
+                Assert.Equal(2, OnDialogs(() => Click(page, "btnRefreshStock"), Click("Yes"), Click("OK")).Count);
+                Assert.Equal(3m, Stock(2, "4"));
             }
         }
 
@@ -159,6 +168,9 @@ namespace EcrSystem.Tests
             {
                 using (var main = StartMain())
                 {
+                    // sid 63 is the last of group 0
+                    OleDatabase.ExecuteQuery("insert into PluList (ID, Name, sid) values ('63', 'Cake', 63)");
+                    OleDatabase.ExecuteQuery("insert into PluStock values (1, '63', 8)");
                     var page = OpenPage<wpStock>(main, 201);
                     var shown = OnDialogs(() => Click(page, "btnBuildStockFile"), Folder(folder), Click("OK"));
                     Assert.Equal(PublicData.GetMessage(111118), shown[1]);
@@ -169,11 +181,11 @@ namespace EcrSystem.Tests
                     shown = OnDialogs(() => Click(page, "btnBuildStockFile"), Click("OK"));
                     Assert.Equal(PublicData.GetMessage(112032), shown[0]);
                 }
-                // 64 blocks of 4096 bytes; block j holds sid j*100 .. j*100+62, 64 bytes a PLU at (sid - j*100) * 64
+                // 64 blocks of 4096 bytes; block j holds sid j*100 .. j*100+63, 64 bytes a PLU at (sid - j*100) * 64
                 byte[] file = File.ReadAllBytes(Path.Combine(folder, "M001_STO.TXT"));
                 Assert.Equal(64 * 4096, file.Length);
                 var expected = Enumerable.Repeat((byte)0xFF, 64 * 4096).ToArray();
-                foreach (var plu in new[] { new { sid = 1, qty = 13m }, new { sid = 2, qty = 5m }, new { sid = 3, qty = 4m } })
+                foreach (var plu in new[] { new { sid = 1, qty = 13m }, new { sid = 2, qty = 5m }, new { sid = 3, qty = 4m }, new { sid = 63, qty = 8m } })
                 {
                     byte[] record = new byte[64];
                     EcrComm.EcrComm.RevertData(record, plu.qty, 2, 3, 0, 32, 4, false);

@@ -88,7 +88,7 @@ namespace EcrSystem.Controls
             chkI6.Text = PublicData.GetMessage(111924);
 
             chkJ1.Text = PublicData.GetMessage(111925);
-            chkJ2.Text = PublicData.GetMessage(111845);
+            chkJ2.Text = PublicData.GetMessage(111926);
             chkJ3.Text = PublicData.GetMessage(111927);
             chkJ4.Text = PublicData.GetMessage(111928);
             chkJ5.Text = PublicData.GetMessage(111929);
@@ -130,7 +130,7 @@ namespace EcrSystem.Controls
         }
         /// <summary>
         /// Replaces MapData with a fresh table and repaints every group found in it. It does not
-        /// touch isRaiseCheced itself; the constructor clears the flag around this call.
+        /// touch isRaiseCheced itself; the constructor and Upload clear the flag around this call.
         /// </summary>
         public override void GetMapData()
         {
@@ -401,9 +401,11 @@ namespace EcrSystem.Controls
                     ecrComm= null;
                     Msgbox.Show(111235);
                     // The page is reloaded from the database after SaveData, so it shows what was
-                    // stored, not the raw read. The flag is still true here, so repainting fires
-                    // the handlers.
+                    // stored, not the raw read. The flag is cleared, so repainting fires no
+                    // handler.
+                    isRaiseCheced = false;
                     GetMapData();
+                    isRaiseCheced = true;
                 }
                 catch (Exception ex)
                 {

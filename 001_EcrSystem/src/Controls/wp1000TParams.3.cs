@@ -171,7 +171,7 @@ namespace EcrSystem.Controls
 				{
 					foreach(DataColumn col in dttemp.Columns)
 					{
-						if(MapData.Rows[0][col.Ordinal]!=dttemp.Rows[0][col.Ordinal])
+						if(!MapData.Rows[0][col.Ordinal].Equals(dttemp.Rows[0][col.Ordinal]))
 						{
 							MapData.Rows[0][col.Ordinal]=dttemp.Rows[0][col.Ordinal];
 						}

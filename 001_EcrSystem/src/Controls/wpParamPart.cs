@@ -7,6 +7,7 @@ using EcrSystem.Windows;
 using System.Collections.Specialized;
 using System.Data.OleDb;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace EcrSystem.Controls
 {
@@ -73,7 +74,7 @@ namespace EcrSystem.Controls
 
         private void grdData_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (grdData.Columns[e.ColumnIndex] is DataGridViewLinkColumn)
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && !grdData.Rows[e.RowIndex].IsNewRow && grdData.Columns[e.ColumnIndex] is DataGridViewLinkColumn)
             {
                 // The tender link column is found by its text, which must equal message 111752.
                 if (((DataGridViewLinkColumn)grdData.Columns[e.ColumnIndex]).Text == PublicData.GetMessage(111752))
@@ -95,7 +96,7 @@ namespace EcrSystem.Controls
             {
                 int iColumnWidth = 2;
                 object val = grdData[e.ColumnIndex, e.RowIndex].Value;
-                if (val.ToString().IndexOf('.') == -1)
+                if (Convert.ToString(val) != "" && val.ToString().IndexOf('.') == -1)
                 {
 
                     // An amount typed without a decimal point is read as having two implied
@@ -143,7 +144,7 @@ namespace EcrSystem.Controls
             int errorMsgID = -1;
             foreach (DataRow dr in GridSettings.Rows)
             {
-                if (dr["DefaultValue"] != DBNull.Value || dr["DefaultValue"].ToString() != "")
+                if (dr["DefaultValue"] != DBNull.Value && dr["DefaultValue"].ToString() != "")
                 {
                     if (dr["DefaultValue"].ToString() == "MarkID")
                     {
@@ -597,7 +598,7 @@ namespace EcrSystem.Controls
                 decimal numberCount = 0;
                 decimal totalCount = 0;
                 PublicData.GetTotal(grdData.DataSource as DataView, ref numberCount, ref totalCount);
-                string frm = "      " + PublicData.GetMessage(111364) + ":{0}  ";
+                string frm = "      " + PublicData.GetMessage(111364) + ":{0}  " + PublicData.GetMessage(111275) + ":{1}";
                 string msg = String.Format(frm, numberCount, totalCount);
                 ShowTotalMessage(msg);
             }
@@ -621,6 +622,7 @@ namespace EcrSystem.Controls
                     }
 
                 }
+                frm.Dispose();
                 ShowTotalDepPluReport();
             }
         }
@@ -677,11 +679,12 @@ namespace EcrSystem.Controls
             // Any earlier total panel is removed, and Tag is cleared with it.
             if (this.Controls.Count > 0)
             {
-                foreach (Control cc in this.Controls)
+                foreach (Control cc in this.Controls.OfType<Control>().ToArray())
                 {
                     if (cc is Panel)
                     {
                         this.Controls.Remove(cc);
+                        cc.Dispose();
                         this.Tag = null;
                     }
                 }
@@ -780,9 +783,10 @@ namespace EcrSystem.Controls
                 try
                 {
                     // Pending edits are committed and saved first, so what is sent matches the
-                    // stored data.
+                    // stored data; a failed save sends nothing.
                     grdData.EndEdit();
-                    Save();
+                    if (!Save())
+                        return;
                     int pageCount = Convert.ToInt32(ecrSetting.Rows[0]["PageCount"]);
                     CommDataBase objComm = new CommDataBase(ecrSetting, false);
                     if (pageCount == 1)

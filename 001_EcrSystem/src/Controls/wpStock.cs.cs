@@ -6,6 +6,7 @@ using EcrSystem.Data;
 using EcrSystem.Windows;
 using EcrSystem.EcrComm;
 using System.IO;
+using System.Globalization;
 
 namespace EcrSystem.Controls
 {
@@ -164,7 +165,7 @@ namespace EcrSystem.Controls
 					DataTable dtEcr = OleDatabase.GetDataTable("select EcrCode from SendPluBill where IsSended = False group by EcrCode");
 
 					sqlStr = "update SendPluBill set IsSended = True,AuditDate = #{0}# where IsSended = False";
-					OleDatabase.ExecuteQuery(string.Format(sqlStr, DateTime.Today));
+					OleDatabase.ExecuteQuery(string.Format(CultureInfo.InvariantCulture, sqlStr, DateTime.Today));
 
 
 					// A 4096-byte block of 0xFF, written for each group with no stock rows. Each
@@ -199,7 +200,7 @@ namespace EcrSystem.Controls
 							// Group j starts at sid j × 100. The query takes sid from pluStart up
 							// to but not including pluEnd.
 							pluStart = j * 100;
-							pluEnd = pluStart + 63;
+							pluEnd = pluStart + 64;
 
 							dt = OleDatabase.GetDataTable(string.Format(sqlStr, i, pluStart, pluEnd));
 							if (dt.Rows.Count > 0)
@@ -285,13 +286,14 @@ namespace EcrSystem.Controls
 
 		private void btnRefreshStock_Click(object sender, EventArgs e)
 		{
-			// Nothing is pending, so skip the save and the prompt.
+			// Save first so rows still being edited in the grid count as pending bills; with
+			// nothing pending, skip the prompt.
+			this.Save();
 			if (!PublicData.CheckExist("select EcrCode from SendPluBill where IsSended = False"))
 			{
 				return;
 			}
 
-			this.Save();
 			if (PublicData.CheckExist("select EcrCode from SendPluBill where IsSended = False"))
 			{
 				if (!Msgbox.ShowYesNo("是否现在更新库存信息？"))
@@ -318,7 +320,7 @@ namespace EcrSystem.Controls
 				OleDatabase.ExecuteQuery(sqlStr);
 
 				sqlStr = "update SendPluBill set IsSended = True,AuditDate = #{0}# where IsSended = False";
-				OleDatabase.ExecuteQuery(string.Format(sqlStr, DateTime.Today));
+				OleDatabase.ExecuteQuery(string.Format(CultureInfo.InvariantCulture, sqlStr, DateTime.Today));
 
 				Msgbox.Show(111118);
 

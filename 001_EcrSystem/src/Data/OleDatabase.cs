@@ -44,10 +44,10 @@ namespace EcrSystem.Data
             return conn;
         }
 
-        /// <summary>Jet 的 #日期# 改為 ISO 文字</summary>
+        /// <summary>Jet 的 #日期# (月/日/年, 與地區無關) 改為 ISO 文字</summary>
         public static string ToSqlite(string sql)
         {
-            return Regex.Replace(sql, "#([^#']+)#", m => "'" + DateTime.Parse(m.Groups[1].Value, CultureInfo.CurrentCulture).ToString("yyyy-MM-dd HH:mm:ss") + "'");
+            return Regex.Replace(sql, "#([^#']+)#", m => "'" + DateTime.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture).ToString("yyyy-MM-dd HH:mm:ss") + "'");
         }
 
         /// <summary>取得儲存查詢的 SQL</summary>

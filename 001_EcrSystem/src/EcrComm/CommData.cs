@@ -80,6 +80,10 @@ namespace EcrSystem.EcrComm
                    {
                        sendData[i] = imageCmd[index];
                    }
+                   else
+                   {
+                       sendData[i] = 0; // past the image: no bytes left from the previous block
+                   }
                }
                //添加CRC
                EcrComm.SetCrcData(sendData);
@@ -174,7 +178,7 @@ namespace EcrSystem.EcrComm
             //文件中位十六进制的数据从第62(0x3E)位开始,
             //由于BMP读取是从低位向高位进行读取，而我们指令要求的是从高位向低位进行发送，所以需要取反
 
-            //文件无数据填充的编码：第n行的编码 = 第 n-1行的编码 + byteNum
+            //文件中每行补齐到4字节：第n行的编码 = 第 n-1行的编码 + 行长(modPixel, modByte 取整到32位)
             for (long i = 0; i < rowNum; i++)
             {
                 long curIndex;
@@ -182,7 +186,7 @@ namespace EcrSystem.EcrComm
 
                 for (int j = 0; j < rowPixel; j++)
                 {
-                    curIndex = fileLen - (byteNum * (i + 1)) + j;//需要切换的index
+                    curIndex = fileLen - ((modPixel + (modByte > 0 ? 1 : 0)) * 4 * (i + 1)) + j;//需要切换的index
 
                     if (j < byteNum)
                     {
@@ -253,6 +257,7 @@ namespace EcrSystem.EcrComm
             stream.Write(newImageData, 0, imageSize);
             stream.Flush();
        
+            img.Dispose();
             img = new Bitmap(stream);
             
             return img;

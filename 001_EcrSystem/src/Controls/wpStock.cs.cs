@@ -286,14 +286,13 @@ namespace EcrSystem.Controls
 
 		private void btnRefreshStock_Click(object sender, EventArgs e)
 		{
-			// Save first so rows still being edited in the grid count as pending bills; with
-			// nothing pending, skip the prompt.
-			this.Save();
-			if (!PublicData.CheckExist("select EcrCode from SendPluBill where IsSended = False"))
+			// Nothing is pending or unsaved, so skip the save and the prompt.
+			if (MapData.GetChanges() == null && !PublicData.CheckExist("select EcrCode from SendPluBill where IsSended = False"))
 			{
 				return;
 			}
 
+			this.Save();
 			if (PublicData.CheckExist("select EcrCode from SendPluBill where IsSended = False"))
 			{
 				if (!Msgbox.ShowYesNo("是否现在更新库存信息？"))

@@ -354,7 +354,7 @@ namespace EcrSystem.Controls
         /// </summary>
         public override void Download()
         {
-            DataTable CommPara = OleDatabase.GetDataTable(23, permitData.QueryID);
+            DataTable CommPara = OleDatabase.GetDataTable(QueryKeys.EcrSetting, permitData.QueryID);
             if ((CommPara.Rows.Count > 0) && (Msgbox.ShowYesNo(111166)))
             {
                
@@ -386,7 +386,7 @@ namespace EcrSystem.Controls
         /// </summary>
         public override void Upload()
         {
-            DataTable CommPara = OleDatabase.GetDataTable(23, permitData.QueryID);
+            DataTable CommPara = OleDatabase.GetDataTable(QueryKeys.EcrSetting, permitData.QueryID);
             if (CommPara.Rows.Count > 0)
             {
                 try

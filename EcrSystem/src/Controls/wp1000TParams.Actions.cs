@@ -127,7 +127,7 @@ namespace EcrSystem.Controls
 		{
 			try
 			{
-				DataTable dt=OleDatabase.GetDataTable(23,permitData.QueryID);
+				DataTable dt=OleDatabase.GetDataTable(QueryKeys.EcrSetting,permitData.QueryID);
 				CommDataBase cx=new CommDataBase(dt,true);
 				cx.LoadParamData(true);
 				cx=null;
@@ -146,7 +146,7 @@ namespace EcrSystem.Controls
 			try
 			{
 				Save();
-				DataTable dt=OleDatabase.GetDataTable(23,permitData.QueryID);
+				DataTable dt=OleDatabase.GetDataTable(QueryKeys.EcrSetting,permitData.QueryID);
 				CommDataBase cx=new CommDataBase(dt,false);
 				cx.SetParams();
 				cx=null;

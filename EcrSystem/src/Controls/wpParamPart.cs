@@ -716,7 +716,7 @@ namespace EcrSystem.Controls
 
         public override void Upload()
         {
-            DataTable ecrSetting = OleDatabase.GetDataTable(23, permitData.QueryID);
+            DataTable ecrSetting = OleDatabase.GetDataTable(QueryKeys.EcrSetting, permitData.QueryID);
             // The flag is set on every call so a value from another page does not carry over.
             if ((permitData.ID == 961) && (permitData.QueryID == 1036))//Tax Group
                 PublicData.IsTaxGroup = true;
@@ -773,7 +773,7 @@ namespace EcrSystem.Controls
 
         public override void Download()
         {
-            DataTable ecrSetting = OleDatabase.GetDataTable(23, permitData.QueryID);
+            DataTable ecrSetting = OleDatabase.GetDataTable(QueryKeys.EcrSetting, permitData.QueryID);
             if ((permitData.ID == 961) && ( permitData.QueryID == 1036))//Tax Group
                 PublicData.IsTaxGroup = true;
             else

@@ -19,15 +19,15 @@ namespace EcrSystem.Controls
             grdData.AllowUserToAddRows = false;
             grdData.AllowUserToDeleteRows = false;
             grdData.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            // Version 940 reads its detail column layout from settings 0x16, and all other
-            // versions from 0x21.
+            // Version 940 reads its detail column layout from query 22, and all other
+            // versions from query 33 (its bill lines).
             if (PublicData.VersionType == 940)
             {
-                this.SetGridviewColumns(out this.GridSettings, this.grdDetail, 0x16);
+                this.SetGridviewColumns(out this.GridSettings, this.grdDetail, 22);
             }
             else
             {
-                this.SetGridviewColumns(out this.GridSettings, this.grdDetail, 0x21);
+                this.SetGridviewColumns(out this.GridSettings, this.grdDetail, QueryKeys.PluRecordDetail);
             }
         }
 
@@ -38,7 +38,7 @@ namespace EcrSystem.Controls
 
         private void GetDetails(int billNumber)
         {
-            this.grdDetail.DataSource = OleDatabase.GetDataTable(0x21, (object)billNumber);
+            this.grdDetail.DataSource = OleDatabase.GetDataTable(QueryKeys.PluRecordDetail, billNumber);
         }
 
         private void GetDetails(int billNumber, int trade)
@@ -91,7 +91,7 @@ namespace EcrSystem.Controls
         {
             // The result is a WHERE fragment, so bill 15 on register 3 gives "15 and mid = 3".
             string where = String.Format("{0} and mid = {1}", billNumber, ecrNo);
-            this.grdDetail.DataSource = OleDatabase.GetDataTable(0x21, where);
+            this.grdDetail.DataSource = OleDatabase.GetDataTable(QueryKeys.PluRecordDetail, where);
         }
 
         private string GetLinkPluName(int linkID)

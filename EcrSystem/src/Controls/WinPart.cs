@@ -114,9 +114,9 @@ namespace EcrSystem.Controls
 
         //设置Control状态发生变化时可用确认菜单！  
         //Must set DataMember of Control.
-        protected void BindContrlEven(Control ctlCollention)
+        protected void BindControlEvent(Control parent)
         {
-            foreach (Control ctl in ctlCollention.Controls)
+            foreach (Control ctl in parent.Controls)
             {
                 if (ctl is TextBox)
                 {
@@ -132,7 +132,7 @@ namespace EcrSystem.Controls
                 }
                 else if (ctl is GroupBox)
                 {
-                    BindContrlEven(ctl);
+                    BindControlEvent(ctl);
                 }
             }
         }

@@ -124,13 +124,13 @@ namespace EcrSystem.Controls
             // Loading sets Checked from code, which fires the shared handlers. With the flag
             // cleared they do nothing, so loading neither enables Save and Cancel nor writes rows
             // back into MapData.
-            isRaiseCheced = false;
+            isRaiseChecked = false;
             GetMapData();
-            isRaiseCheced = true;
+            isRaiseChecked = true;
         }
         /// <summary>
         /// Replaces MapData with a fresh table and repaints every group found in it. It does not
-        /// touch isRaiseCheced itself; the constructor and Upload clear the flag around this call.
+        /// touch isRaiseChecked itself; the constructor and Upload clear the flag around this call.
         /// </summary>
         public override void GetMapData()
         {
@@ -314,12 +314,12 @@ namespace EcrSystem.Controls
         /// </summary>
         public override void Cancel()
         {
-            isRaiseCheced = false;
+            isRaiseChecked = false;
             base.Cancel();
             // Reset reads MapData only after base.Cancel has run, so the boxes show whatever the
             // table holds at that point.
             Reset();
-            isRaiseCheced = true;
+            isRaiseChecked = true;
         }
         /// <summary>
         /// Repaints all fourteen groups from MapData, including groups that have no row. It adds no
@@ -366,7 +366,7 @@ namespace EcrSystem.Controls
                     Save();
                     // Download passes false and Upload passes true to the same constructor.
                     CommDataBase ecrComm = new CommDataBase(CommPara, false);
-                    ecrComm.SentSpecialPage();
+                    ecrComm.SendSpecialPage();
                     ecrComm = null;
                 }
                 catch (Exception ex)
@@ -403,9 +403,9 @@ namespace EcrSystem.Controls
                     // The page is reloaded from the database after SaveData, so it shows what was
                     // stored, not the raw read. The flag is cleared, so repainting fires no
                     // handler.
-                    isRaiseCheced = false;
+                    isRaiseChecked = false;
                     GetMapData();
-                    isRaiseCheced = true;
+                    isRaiseChecked = true;
                 }
                 catch (Exception ex)
                 {
@@ -431,11 +431,11 @@ namespace EcrSystem.Controls
             {
                 // A new row carries only ID and Status. Any other column takes its default, and
                 // AllowDBNull rules still apply when it is added.
-                DataRow enitity = MapData.NewRow();
-                enitity["ID"] = ID;
-                enitity["Status"] = status;
-                MapData.Rows.Add(enitity);
-                enitity.EndEdit();
+                DataRow entity = MapData.NewRow();
+                entity["ID"] = ID;
+                entity["Status"] = status;
+                MapData.Rows.Add(entity);
+                entity.EndEdit();
             }
             else
             {
@@ -446,12 +446,12 @@ namespace EcrSystem.Controls
 
         /// <summary>
         /// Shared by all six A boxes. It re-reads every box rather than just the sender, so the
-        /// stored status always matches the whole group. It is skipped while isRaiseCheced is
+        /// stored status always matches the whole group. It is skipped while isRaiseChecked is
         /// false, during loading and Cancel.
         /// </summary>
         private void chkA1_CheckedChanged(object sender, EventArgs e)
         {
-            if (isRaiseCheced)
+            if (isRaiseChecked)
             {
                 int status = PublicData.GetStatus(chkA1.Checked, chkA2.Checked, chkA3.Checked, chkA4.Checked, chkA5.Checked, chkA6.Checked);
                 // Tag and title are updated before the row, so the screen shows the same number
@@ -464,7 +464,7 @@ namespace EcrSystem.Controls
 
         private void chkB1_CheckedChanged(object sender, EventArgs e)
         {
-            if (isRaiseCheced)
+            if (isRaiseChecked)
             {
                 // Box order must match SetChecked: box 1 is the first argument and flag index 0.
                 int status = PublicData.GetStatus(chkB1.Checked, chkB2.Checked, chkB3.Checked,
@@ -477,7 +477,7 @@ namespace EcrSystem.Controls
 
         private void chkC1_CheckedChanged(object sender, EventArgs e)
         {
-            if (isRaiseCheced)
+            if (isRaiseChecked)
             {
                 int status = PublicData.GetStatus(chkC1.Checked, chkC2.Checked, chkC3.Checked,
                 chkC4.Checked, chkC5.Checked, chkC6.Checked);
@@ -489,7 +489,7 @@ namespace EcrSystem.Controls
 
         private void chkD1_CheckedChanged(object sender, EventArgs e)
         {
-            if (isRaiseCheced)
+            if (isRaiseChecked)
             {
                 int status = PublicData.GetStatus(chkD1.Checked, chkD2.Checked, chkD3.Checked,
                 chkD4.Checked, chkD5.Checked, chkD6.Checked);
@@ -501,7 +501,7 @@ namespace EcrSystem.Controls
 
         private void chkE1_CheckedChanged(object sender, EventArgs e)
         {
-            if (isRaiseCheced)
+            if (isRaiseChecked)
             {
                 int status = PublicData.GetStatus(chkE1.Checked, chkE2.Checked, chkE3.Checked,
                 chkE4.Checked, chkE5.Checked, chkE6.Checked);
@@ -513,7 +513,7 @@ namespace EcrSystem.Controls
 
         private void chkF1_CheckedChanged(object sender, EventArgs e)
         {
-            if (isRaiseCheced)
+            if (isRaiseChecked)
             {
                 int status = PublicData.GetStatus(chkF1.Checked, chkF2.Checked, chkF3.Checked,
                 chkF4.Checked, chkF5.Checked, chkF6.Checked);
@@ -525,7 +525,7 @@ namespace EcrSystem.Controls
 
         private void chkG1_CheckedChanged(object sender, EventArgs e)
         {
-            if (isRaiseCheced)
+            if (isRaiseChecked)
             {
                 int status = PublicData.GetStatus(chkG1.Checked, chkG2.Checked, chkG3.Checked,
                 chkG4.Checked, chkG5.Checked, chkG6.Checked);
@@ -537,7 +537,7 @@ namespace EcrSystem.Controls
 
         private void chkH1_CheckedChanged(object sender, EventArgs e)
         {
-            if (isRaiseCheced)
+            if (isRaiseChecked)
             {
                 int status = PublicData.GetStatus(chkH1.Checked, chkH2.Checked, chkH3.Checked,
                 chkH4.Checked, chkH5.Checked, chkH6.Checked);
@@ -549,7 +549,7 @@ namespace EcrSystem.Controls
 
         private void chkI1_CheckedChanged(object sender, EventArgs e)
         {
-            if (isRaiseCheced)
+            if (isRaiseChecked)
             {
                 int status = PublicData.GetStatus(chkI1.Checked, chkI2.Checked, chkI3.Checked,
                 chkI4.Checked, chkI5.Checked, chkI6.Checked);
@@ -561,7 +561,7 @@ namespace EcrSystem.Controls
 
         private void chkJ1_CheckedChanged(object sender, EventArgs e)
         {
-            if (isRaiseCheced)
+            if (isRaiseChecked)
             {
                 int status = PublicData.GetStatus(chkJ1.Checked, chkJ2.Checked, chkJ3.Checked,
                 chkJ4.Checked, chkJ5.Checked, chkJ6.Checked);
@@ -573,7 +573,7 @@ namespace EcrSystem.Controls
 
         private void chkK1_CheckedChanged(object sender, EventArgs e)
         {
-            if (isRaiseCheced)
+            if (isRaiseChecked)
             {
                 int status = PublicData.GetStatus(chkK1.Checked, chkK2.Checked, chkK3.Checked,
                 chkK4.Checked, chkK5.Checked, chkK6.Checked);
@@ -585,7 +585,7 @@ namespace EcrSystem.Controls
 
         private void chkL1_CheckedChanged(object sender, EventArgs e)
         {
-            if (isRaiseCheced)
+            if (isRaiseChecked)
             {
                 int status = PublicData.GetStatus(chkL1.Checked, chkL2.Checked, chkL3.Checked,
                                 chkL4.Checked, chkL5.Checked, chkL6.Checked);
@@ -597,7 +597,7 @@ namespace EcrSystem.Controls
 
         private void chkM1_CheckedChanged(object sender, EventArgs e)
         {
-            if (isRaiseCheced)
+            if (isRaiseChecked)
             {
                 int status = PublicData.GetStatus(chkM1.Checked, chkM2.Checked, chkM3.Checked,
                                 chkM4.Checked, chkM5.Checked, chkM6.Checked);
@@ -609,7 +609,7 @@ namespace EcrSystem.Controls
 
         private void chkN1_CheckedChanged(object sender, EventArgs e)
         {
-            if (isRaiseCheced)
+            if (isRaiseChecked)
             {
                 int status = PublicData.GetStatus(chkN1.Checked, chkN2.Checked, chkN3.Checked,
                 chkN4.Checked, chkN5.Checked, chkN6.Checked);
@@ -633,7 +633,7 @@ namespace EcrSystem.Controls
         /// Starts false, so no handler acts while InitializeComponent wires the events and the
         /// first load runs. The constructor sets it to true only after GetMapData.
         /// </summary>
-        private bool isRaiseCheced = false;
+        private bool isRaiseChecked = false;
 
         #region Windows Form Designer generated code
 

@@ -34,7 +34,7 @@ namespace EcrSystem.Controls
 
             foreach (TabPage tb in tabParam.TabPages)
             {
-                BindContrlEven(tb);
+                BindControlEvent(tb);
             }
         }
 

@@ -21,7 +21,7 @@ namespace EcrSystem.Controls
         /// <summary>
         /// 是否删除该grid行
         /// </summary>
-        bool isCanceled = true;
+        bool deleteConfirmed = true;
 
         protected wpParamPart()
         {
@@ -44,7 +44,7 @@ namespace EcrSystem.Controls
             grdData.AllowUserToAddRows = permitData.AllowEdit;
             grdData.AllowUserToDeleteRows = permitData.AllowEdit;
             GetMapData();
-            grdData.KeyDown += new KeyEventHandler(grdData_KeyUp); // Mono's grid gets no KeyUp for Ctrl+C/V
+            grdData.KeyDown += new KeyEventHandler(grdData_KeyDown); // Mono's grid gets no KeyUp for Ctrl+C/V
             grdData.CellEndEdit += new DataGridViewCellEventHandler(grdData_CellEndEdit);
             grdData.CellContentClick += new DataGridViewCellEventHandler(grdData_CellContentClick);
             // Mono's link cells lose UseColumnTextForLinkValue when cloned: show the column's text
@@ -94,7 +94,7 @@ namespace EcrSystem.Controls
             //当填写金额时记得输入小数点
             if (IsAutoFormatPrecision(e.ColumnIndex))
             {
-                int iColumnWidth = 2;
+                int decimals = 2;
                 object val = grdData[e.ColumnIndex, e.RowIndex].Value;
                 if (Convert.ToString(val) != "" && val.ToString().IndexOf('.') == -1)
                 {
@@ -102,7 +102,7 @@ namespace EcrSystem.Controls
                     // An amount typed without a decimal point is read as having two implied
                     // decimals. Example: 1250 becomes 12.50. A value such as 12.5 already has a
                     // point and is left alone.
-                    grdData[e.ColumnIndex, e.RowIndex].Value = Convert.ToDecimal(val) / Convert.ToInt32(Math.Pow(10, iColumnWidth));
+                    grdData[e.ColumnIndex, e.RowIndex].Value = Convert.ToDecimal(val) / Convert.ToInt32(Math.Pow(10, decimals));
                 }
             }
         }
@@ -113,7 +113,7 @@ namespace EcrSystem.Controls
             return autoFormatFields.Contains(col);
         }
 
-        void grdData_KeyUp(object sender, KeyEventArgs e)
+        void grdData_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Control)
             {
@@ -238,7 +238,7 @@ namespace EcrSystem.Controls
             dgv.Columns.Clear();
             foreach (DataRow dr in dtCache.Rows)
             {
-                string strMrakID = "";
+                string strMarkID = "";
                 bool visible = (bool)dr["Visible"];
                 DataGridViewColumn dataColumn;
                 if (visible)
@@ -250,7 +250,7 @@ namespace EcrSystem.Controls
                         // Running-number columns cannot be edited, and their header is marked with
                         // "#".
                         dataColumn.ReadOnly = true;
-                        strMrakID = "#";
+                        strMarkID = "#";
                     }
 
                     //设置Grid的列头标题
@@ -311,7 +311,7 @@ namespace EcrSystem.Controls
                         }
                         
                     }
-                    else dataColumn.HeaderText = PublicData.GetMessage(Convert.ToInt32(dr["MsgID"]))+strMrakID;
+                    else dataColumn.HeaderText = PublicData.GetMessage(Convert.ToInt32(dr["MsgID"]))+strMarkID;
                 }
                 else
                 {
@@ -361,7 +361,7 @@ namespace EcrSystem.Controls
                 case 3:
                     DataGridViewComboBoxColumn comboColumn = new DataGridViewComboBoxColumn();
                     int comboDataSource = Convert.ToInt32(dr["ComboxColumnSourceID"]);
-                    if (comboDataSource == 24)
+                    if (comboDataSource == QueryKeys.FlagDefine)
                     {
                         // Source 24 shows its names in the field for the current language.
                         string fieldName = PublicData.GetLanguageField();
@@ -474,8 +474,8 @@ namespace EcrSystem.Controls
         /// 保存Grid的宽度属性.关闭后再打开可以保留当前设置
         /// </summary>
         /// <param name="gdSetting"></param>
-        /// <param name="drd"></param>
-        protected void SaveGridColumnWidth(DataTable gdSetting, DataGridView drd)
+        /// <param name="dgv"></param>
+        protected void SaveGridColumnWidth(DataTable gdSetting, DataGridView dgv)
         {
             try
             {
@@ -484,15 +484,15 @@ namespace EcrSystem.Controls
                     // Every settings row, hidden ones included, must have a grid column with the
                     // same name. Otherwise the lookup returns null, and the exception is swallowed
                     // below.
-                    if (drd.Columns[dr["ColumnName"].ToString()].Width != Convert.ToInt32(dr["ColumnWidth"]))
+                    if (dgv.Columns[dr["ColumnName"].ToString()].Width != Convert.ToInt32(dr["ColumnWidth"]))
                     {
                         dr.BeginEdit();
-                        dr["ColumnWidth"] = drd.Columns[dr["ColumnName"].ToString()].Width;
+                        dr["ColumnWidth"] = dgv.Columns[dr["ColumnName"].ToString()].Width;
                         dr.EndEdit();
                     }
                 }
                 // If saving fails, the widths are kept only until the part closes.
-                PublicData.SaveTable(gdSetting, 16, 0);
+                PublicData.SaveTable(gdSetting, QueryKeys.GetQueryDetail, 0);
             }
             catch (System.Exception)
             {
@@ -614,11 +614,11 @@ namespace EcrSystem.Controls
                     frmMain.Instance.SetInquiryDate(frm.BeginValue, frm.EndValue, permitData.ID);
                     if (permitData.QueryID < 0)
                     {
-                        GetReportData(permitData.QueryID, frm.BeginValue, frm.EndValue, frm.FilteValue);
+                        GetReportData(permitData.QueryID, frm.BeginValue, frm.EndValue, frm.FilterValue);
                     }
                     else
                     {
-                        GetInquiryData(frm.BeginValue, frm.EndValue, frm.FilteValue);
+                        GetInquiryData(frm.BeginValue, frm.EndValue, frm.FilterValue);
                     }
 
                 }
@@ -791,7 +791,7 @@ namespace EcrSystem.Controls
                     CommDataBase objComm = new CommDataBase(ecrSetting, false);
                     if (pageCount == 1)
                     {
-                        objComm.SentSpecialPage();
+                        objComm.SendSpecialPage();
                     }
                     else
                     {
@@ -818,13 +818,13 @@ namespace EcrSystem.Controls
         {
             // This event fires once for each selected row. The count set here makes the question
             // appear once per multi-row delete, and that one answer applies to every row. When
-            // isCanceled is true the deletion goes ahead.
+            // deleteConfirmed is true the deletion goes ahead.
             if (selectRows == 0 && permitData.AllowEdit)
             {
                 selectRows = grdData.SelectedRows.Count;
-                isCanceled = Msgbox.ShowYesNo(111169);
+                deleteConfirmed = Msgbox.ShowYesNo(111169);
             }
-            e.Cancel = (!isCanceled);
+            e.Cancel = (!deleteConfirmed);
             // The count falls back to 0 after the last row, so the next delete gesture asks again.
             selectRows--;
         }

@@ -77,8 +77,8 @@ namespace EcrSystem.Controls
             DataTable dataTable = OleDatabase.GetDataTable(string.Format(commandText, billNumber, trade, mid));
             foreach (DataRow dr in dataTable.Rows)
             {
-                int Opret = Convert.ToInt32(dr["Operation"]);
-                if ((Opret == 2) | (Opret == 10))
+                int ope = Convert.ToInt32(dr["Operation"]);
+                if ((ope == 2) | (ope == 10))
                 {
                     dr["PluName"] = GetLinkPluName(Convert.ToInt32(dr["PluID"]));
                 }

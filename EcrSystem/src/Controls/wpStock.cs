@@ -149,12 +149,12 @@ namespace EcrSystem.Controls
 					sqlStr = "update PluStock set StockQuantity = StockQuantity + {0} where EcrCode = {1} and PluID = '{2}'";
 
 
-					int eecrCode;
+					int ecrCode;
 					foreach (DataRow dr in dt.Rows)
 					{
-						eecrCode = Convert.ToInt32(dr[0]);
+						ecrCode = Convert.ToInt32(dr[0]);
 						// Single quotes are doubled to stay inside the SQL string literal.
-						OleDatabase.ExecuteQuery(string.Format(sqlStr, dr[2], eecrCode, Convert.ToString(dr[1]).Replace("'", "''")));
+						OleDatabase.ExecuteQuery(string.Format(sqlStr, dr[2], ecrCode, Convert.ToString(dr[1]).Replace("'", "''")));
 					}
 
 					sqlStr = "insert into PluStock(EcrCode,PluID,StockQuantity) select a.EcrCode, a.PluID,a.SendQuantity from SendPluBill a Left join PluStock b on a.EcrCode = b.EcrCode and a.PluID = b.PluID where a.IsSended = False and b.StockQuantity Is Null";
@@ -307,12 +307,12 @@ namespace EcrSystem.Controls
 				sqlStr = "update PluStock set StockQuantity = StockQuantity + {0} where EcrCode = {1} and PluID = '{2}'";
 
 
-				int eecrCode;
+				int ecrCode;
 
 				foreach (DataRow dr in dt.Rows)
 				{
-					eecrCode = Convert.ToInt32(dr[0]);
-					OleDatabase.ExecuteQuery(string.Format(sqlStr, dr[2], eecrCode, Convert.ToString(dr[1]).Replace("'", "''")));
+					ecrCode = Convert.ToInt32(dr[0]);
+					OleDatabase.ExecuteQuery(string.Format(sqlStr, dr[2], ecrCode, Convert.ToString(dr[1]).Replace("'", "''")));
 				}
 
 				sqlStr = "insert into PluStock(EcrCode,PluID,StockQuantity) select a.EcrCode, a.PluID,a.SendQuantity from SendPluBill a Left join PluStock b on a.EcrCode = b.EcrCode and a.PluID = b.PluID where a.IsSended = False and b.StockQuantity Is Null";

@@ -109,30 +109,30 @@ namespace EcrSystem.Data
         public Permit(int id)
         {
             _ID = id;
-            DataTable mapTable = PublicData.GetPermitData(id);
-            if (mapTable.Rows.Count > 0)
+            DataTable permitData = PublicData.GetPermitData(id);
+            if (permitData.Rows.Count > 0)
             {
-                _QueryID = Convert.ToInt32(mapTable.Rows[0]["QueryID"]);
-                _DefineType = Convert.ToInt32(mapTable.Rows[0]["DefineType"]);
-                _Upload = Convert.ToBoolean(mapTable.Rows[0]["Upload"]);
-                _Download = Convert.ToBoolean(mapTable.Rows[0]["Download"]);
-                _AllowEdit = Convert.ToBoolean(mapTable.Rows[0]["Save"]);
-                _Delete = Convert.ToBoolean(mapTable.Rows[0]["Delete"]);
-                _Print = Convert.ToBoolean(mapTable.Rows[0]["Print"]);
-                _Import = Convert.ToBoolean(mapTable.Rows[0]["Import"]);
-                _Export = Convert.ToBoolean(mapTable.Rows[0]["Export"]);
-                _Inquiry = Convert.ToBoolean(mapTable.Rows[0]["Inquiry"]);
-                _InquiryFirst = Convert.ToBoolean(mapTable.Rows[0]["InquiryFirst"]);
-                _DeleteAll = Convert.ToBoolean(mapTable.Rows[0]["DeleteAll"]);
-                if (mapTable.Columns.Contains("ExCSV"))
+                _QueryID = Convert.ToInt32(permitData.Rows[0]["QueryID"]);
+                _DefineType = Convert.ToInt32(permitData.Rows[0]["DefineType"]);
+                _Upload = Convert.ToBoolean(permitData.Rows[0]["Upload"]);
+                _Download = Convert.ToBoolean(permitData.Rows[0]["Download"]);
+                _AllowEdit = Convert.ToBoolean(permitData.Rows[0]["Save"]);
+                _Delete = Convert.ToBoolean(permitData.Rows[0]["Delete"]);
+                _Print = Convert.ToBoolean(permitData.Rows[0]["Print"]);
+                _Import = Convert.ToBoolean(permitData.Rows[0]["Import"]);
+                _Export = Convert.ToBoolean(permitData.Rows[0]["Export"]);
+                _Inquiry = Convert.ToBoolean(permitData.Rows[0]["Inquiry"]);
+                _InquiryFirst = Convert.ToBoolean(permitData.Rows[0]["InquiryFirst"]);
+                _DeleteAll = Convert.ToBoolean(permitData.Rows[0]["DeleteAll"]);
+                if (permitData.Columns.Contains("ExCSV"))
                 {
-                    _ExportCSV = Convert.ToBoolean(mapTable.Rows[0]["ExCSV"]);
+                    _ExportCSV = Convert.ToBoolean(permitData.Rows[0]["ExCSV"]);
                 }
-                _MapTable = PublicData.GetStringFieldValue(mapTable.Rows[0]["MapTable"].ToString());
-                _ShowEdit = PublicData.GetIntFieldValue(mapTable.Rows[0]["ShowEdit"]);
-                if (mapTable.Columns.Contains("ExpFlag"))
+                _MapTable = PublicData.GetStringFieldValue(permitData.Rows[0]["MapTable"].ToString());
+                _ShowEdit = PublicData.GetIntFieldValue(permitData.Rows[0]["ShowEdit"]);
+                if (permitData.Columns.Contains("ExpFlag"))
                 {
-                    _ExpFlag = PublicData.GetIntFieldValue(mapTable.Rows[0]["ExpFlag"]);
+                    _ExpFlag = PublicData.GetIntFieldValue(permitData.Rows[0]["ExpFlag"]);
                 }
             }
         }

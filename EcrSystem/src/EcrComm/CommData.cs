@@ -65,8 +65,8 @@ namespace EcrSystem.EcrComm
            byte[] sendData = new byte[4102];
            //欲下发数据总长度
            int allLen=  imageCmd.Length;
-           int num = allLen / 4096 + (allLen % 4096 == 0 ? 0 : 1);
-           for (int j = 0; j < num; j++)
+           int pageCount = allLen / EcrComm.PageSize + (allLen % EcrComm.PageSize == 0 ? 0 : 1);
+           for (int j = 0; j < pageCount; j++)
            {
                sendData[0] = Convert.ToByte("AA", 16);
                sendData[1] = Convert.ToByte("BB", 16);
@@ -75,7 +75,7 @@ namespace EcrSystem.EcrComm
                sendData[4] = Convert.ToByte((logoAddress + j) / 256);
                for (int i = 5; i < 4101; i++)
                {
-                   int index = (i - 5) + j * 4096;
+                   int index = (i - 5) + j * EcrComm.PageSize;
                    if (index < imageCmd.Length)
                    {
                        sendData[i] = imageCmd[index];
@@ -93,9 +93,8 @@ namespace EcrSystem.EcrComm
            }
                 
         }
-        private static int GetBin(int v)
+        private static int GetHighBitsMask(int v)
         {
-            int num = v;
             switch (v)
             {
                 case 1:
@@ -194,7 +193,7 @@ namespace EcrSystem.EcrComm
 
                         if (rowPixel % 8 > 0 && curLineIndex == byteNum-1)
                         {
-                            int maskedByte =  logoData[i * byteNum + curLineIndex] &  GetBin(Convert.ToInt32(rowPixel % 8));//预处理冗余的后几个bit,全置为0
+                            int maskedByte =  logoData[i * byteNum + curLineIndex] &  GetHighBitsMask(Convert.ToInt32(rowPixel % 8));//预处理冗余的后几个bit,全置为0
                             logoData[i * byteNum + curLineIndex] = (byte)maskedByte;
 
                         }

@@ -153,7 +153,7 @@ namespace EcrSystem.EcrComm
         }
 
         /// <summary>下載全部頁</summary>
-        public void SentSpecialPage()
+        public void SendSpecialPage()
         {
             for (int i = 0; i < pageCount; i++)
                 SendPage(i);
@@ -178,7 +178,7 @@ namespace EcrSystem.EcrComm
         /// <summary>下載參數</summary>
         public void SetParams()
         {
-            SentSpecialPage();
+            SendSpecialPage();
         }
     }
 }

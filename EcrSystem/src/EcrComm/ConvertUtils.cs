@@ -97,17 +97,14 @@ namespace EcrSystem.EcrComm
             string st = status.ToString();
 
 
-            byte bb = Convert.ToByte(st, 16);
-
-
-            return bb;
+            return Convert.ToByte(st, 16);
 
         }
 
 
         public static string GetSpecialChar(byte b)
         {
-            int index = Convert.ToInt32(b - 128);
+            int index = b - 128;
 
             if (index > 80)
                 index = index - 16;
@@ -335,7 +332,7 @@ namespace EcrSystem.EcrComm
                 return 0;
             }
 
-            int temp = Convert.ToInt32(bytes[bytes.Length - 1].ToString());
+            int temp = bytes[bytes.Length - 1];
             if ((temp & 0x80) == 0x80)
             {
                 int i;

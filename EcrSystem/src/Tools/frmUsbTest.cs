@@ -40,8 +40,7 @@ namespace EcrSystem.Tools
                 StringBuilder sb = new StringBuilder();
                 foreach (byte b in bs)
                 {
-                    // Each byte becomes two uppercase hex digits and a space, so 10 prints as "0A
-                    // ".
+                    // Each byte becomes two uppercase hex digits and a space, so 10 prints as "0A ".
                     sb.Append(string.Format("{0:X2} ", b));
                 }
                 this.txtReceive.Text = sb.ToString();
@@ -104,7 +103,7 @@ namespace EcrSystem.Tools
         /// <summary>
         /// This handler is wired to btnClear.
         /// </summary>
-        private void btnName_Click(object sender, EventArgs e)
+        private void btnClear_Click(object sender, EventArgs e)
         {
             this.txtReceive.Text = "";
         }
@@ -183,7 +182,7 @@ namespace EcrSystem.Tools
             this.btnClear.TabIndex = 5;
             this.btnClear.Text = "Clear";
             this.btnClear.UseVisualStyleBackColor = true;
-            this.btnClear.Click += new EventHandler(this.btnName_Click);
+            this.btnClear.Click += new EventHandler(this.btnClear_Click);
             // 
             // label1
             // 

@@ -11,7 +11,7 @@ namespace EcrSystem.Windows
     {
         public DateTime BeginValue;
         public DateTime EndValue;
-        public string FilteValue = "";
+        public string FilterValue = "";
 
         public frmInquiry(DataGridView grid, int queryID, string functionName)
         {
@@ -44,10 +44,10 @@ namespace EcrSystem.Windows
             BeginValue = dtpBegin.Value.Date;
             // 迄日含當天
             EndValue = dtpEnd.Value.Date.AddDays(1).AddSeconds(-1);
-            FilteValue = "";
+            FilterValue = "";
             if (cboFilter.SelectedItem != null && txtFilter.Text.Trim() != "")
                 // 篩選值放在樣板的引號內: 單引號加倍
-                FilteValue = string.Format(((FilterItem)cboFilter.SelectedItem).Template, txtFilter.Text.Trim().Replace("'", "''"));
+                FilterValue = string.Format(((FilterItem)cboFilter.SelectedItem).Template, txtFilter.Text.Trim().Replace("'", "''"));
         }
 
         private void InitializeComponent()

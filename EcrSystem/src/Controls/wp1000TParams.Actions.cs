@@ -29,7 +29,7 @@ namespace EcrSystem.Controls
 			value=ConvertUtils.SetBooleanValue(chkBillPrintDouble.Checked,value,13);
 			value=ConvertUtils.SetBooleanValue(chkGoodsPrintDouble.Checked,value,14);
 			value=ConvertUtils.SetBooleanValue(chkLoginPrint.Checked,value,16);
-			value=ConvertUtils.SetBooleanValue(chkFisoalNumber.Checked,value,17);
+			value=ConvertUtils.SetBooleanValue(chkFiscalNumber.Checked,value,17);
 			if(value!=Convert.ToInt32(MapData.Rows[0]["noteprint"]))MapData.Rows[0]["noteprint"]=value;
 
 			value=0;
@@ -165,7 +165,7 @@ namespace EcrSystem.Controls
 			if(sf.ShowDialog()==System.Windows.Forms.DialogResult.OK)
 			{
 				DataTable dttemp=MapData.Clone();
-				dttemp.TableName="Params";;
+				dttemp.TableName="Params";
 				dttemp.ReadXml(sf.FileName);
 				if(dttemp.Rows.Count>0)
 				{

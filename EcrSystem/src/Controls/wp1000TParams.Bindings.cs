@@ -67,7 +67,7 @@ namespace EcrSystem.Controls
             chkGoodsPrintDouble.Checked = ConvertUtils.GetBooleanPosition(noteprint, 14);
             chkLoginPrint.Checked = ConvertUtils.GetBooleanPosition(noteprint, 16);
 
-            chkFisoalNumber.Checked = ConvertUtils.GetBooleanPosition(noteprint, 17);
+            chkFiscalNumber.Checked = ConvertUtils.GetBooleanPosition(noteprint, 17);
 
             txtLocalCurrencyAbbr.DataBindings.Clear();
             txtLocalCurrencyAbbr.DataBindings.Add("Text", MapData, "LocalCurrencyAbbr");

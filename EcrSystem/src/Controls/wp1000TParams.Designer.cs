@@ -45,7 +45,7 @@ namespace EcrSystem.Controls
             this.lbEcrNo = new System.Windows.Forms.Label();
             this.lbLanguage = new System.Windows.Forms.Label();
             this.tpPrint = new System.Windows.Forms.TabPage();
-            this.chkFisoalNumber = new System.Windows.Forms.CheckBox();
+            this.chkFiscalNumber = new System.Windows.Forms.CheckBox();
             this.txtRegNo = new System.Windows.Forms.TextBox();
             this.lbRegNo = new System.Windows.Forms.Label();
             this.txtLocalCurrencyAbbr = new System.Windows.Forms.TextBox();
@@ -667,7 +667,7 @@ namespace EcrSystem.Controls
             // tpPrint
             // 
             this.tpPrint.AutoScroll = true;
-            this.tpPrint.Controls.Add(this.chkFisoalNumber);
+            this.tpPrint.Controls.Add(this.chkFiscalNumber);
             this.tpPrint.Controls.Add(this.txtRegNo);
             this.tpPrint.Controls.Add(this.lbRegNo);
             this.tpPrint.Controls.Add(this.txtLocalCurrencyAbbr);
@@ -692,15 +692,15 @@ namespace EcrSystem.Controls
             this.tpPrint.Text = "打印设置";
             this.tpPrint.UseVisualStyleBackColor = true;
             // 
-            // chkFisoalNumber
+            // chkFiscalNumber
             // 
-            this.chkFisoalNumber.AutoSize = true;
-            this.chkFisoalNumber.Location = new System.Drawing.Point(35, 200);
-            this.chkFisoalNumber.Name = "chkFisoalNumber";
-            this.chkFisoalNumber.Size = new System.Drawing.Size(138, 16);
-            this.chkFisoalNumber.TabIndex = 16;
-            this.chkFisoalNumber.Text = "Print Fisoal Number";
-            this.chkFisoalNumber.UseVisualStyleBackColor = true;
+            this.chkFiscalNumber.AutoSize = true;
+            this.chkFiscalNumber.Location = new System.Drawing.Point(35, 200);
+            this.chkFiscalNumber.Name = "chkFiscalNumber";
+            this.chkFiscalNumber.Size = new System.Drawing.Size(138, 16);
+            this.chkFiscalNumber.TabIndex = 16;
+            this.chkFiscalNumber.Text = "Print Fisoal Number";
+            this.chkFiscalNumber.UseVisualStyleBackColor = true;
             // 
             // txtRegNo
             // 
@@ -2914,7 +2914,7 @@ namespace EcrSystem.Controls
         private System.Windows.Forms.Label lbEcrNo;
         private System.Windows.Forms.Label lbLanguage;
         private System.Windows.Forms.TabPage tpPrint;
-        private System.Windows.Forms.CheckBox chkFisoalNumber;
+        private System.Windows.Forms.CheckBox chkFiscalNumber;
         private System.Windows.Forms.TextBox txtRegNo;
         private System.Windows.Forms.Label lbRegNo;
         private System.Windows.Forms.TextBox txtLocalCurrencyAbbr;

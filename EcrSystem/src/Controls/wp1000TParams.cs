@@ -40,20 +40,20 @@ namespace EcrSystem.Controls
 
         private void SetMessage()
         {
-            chkFisoalNumber.Text = PublicData.GetMessage(111955);
+            chkFiscalNumber.Text = PublicData.GetMessage(111955);
 
             //TabPage1 param
-            string languageNo = PublicData.GetMessage(111232);
-            string number = PublicData.GetMessage(111233);
+            string strIsUsed = PublicData.GetMessage(111232);
+            string strNotUsed = PublicData.GetMessage(111233);
             lbLanguage.Text = PublicData.GetMessage(111049);
             lbEcrNo.Text = PublicData.GetMessage(111051);
             lbPassword.Text = PublicData.GetMessage(111050);
-            cboPassword.Items.AddRange(new object[] { languageNo, number });
+            cboPassword.Items.AddRange(new object[] { strIsUsed, strNotUsed });
             lbCashierCount.Text = PublicData.GetMessage(111052);
             lbManagePassword.Text = PublicData.GetMessage(111261);
             lbMemberScoreRule.Text = PublicData.GetMessage(111398);
             lbPointEn.Text = PublicData.GetMessage(111424);
-            cboPointEn.Items.AddRange(new object[] { number, "1", "2", "3" });
+            cboPointEn.Items.AddRange(new object[] { strNotUsed, "1", "2", "3" });
             lbRoundingMethod.Text = PublicData.GetMessage(111450);
             cboRoundingMethod.Items.Add(PublicData.GetMessage(111451));
             cboRoundingMethod.Items.Add(PublicData.GetMessage(111452));
@@ -69,7 +69,7 @@ namespace EcrSystem.Controls
             lbPrintDensity.Text = PublicData.GetMessage(111466);
             cboPrintDensity.Items.AddRange(new object[] { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9" });
             lbServiceChargeEn.Text = PublicData.GetMessage(111476);
-            cboServiceChargeEn.Items.AddRange(new object[] { languageNo, number });
+            cboServiceChargeEn.Items.AddRange(new object[] { strIsUsed, strNotUsed });
             lbServiceChargeValue.Text = PublicData.GetMessage(111477);
             lbUART_BPS.Text = PublicData.GetMessage(111521);
             cboUART_BPS.Items.AddRange(new object[] { "115200", "57600", "19200", "9600" });
@@ -90,10 +90,10 @@ namespace EcrSystem.Controls
             chkGoodsPrintDouble.Text = PublicData.GetMessage(111574);
             chkLoginPrint.Text = PublicData.GetMessage(111611);
 
-            cboPrintLogo.Items.AddRange(new object[] { languageNo, number });
-            cboPrintAddress.Items.AddRange(new object[] { languageNo, number });
-            cboPrintBill.Items.AddRange(new object[] { languageNo, number });
-            cboPayWayDoubleLine.Items.AddRange(new object[] { languageNo, number });
+            cboPrintLogo.Items.AddRange(new object[] { strIsUsed, strNotUsed });
+            cboPrintAddress.Items.AddRange(new object[] { strIsUsed, strNotUsed });
+            cboPrintBill.Items.AddRange(new object[] { strIsUsed, strNotUsed });
+            cboPayWayDoubleLine.Items.AddRange(new object[] { strIsUsed, strNotUsed });
 
             //TabPage3 Head
             #region head

@@ -26,7 +26,7 @@ namespace EcrSystem.Controls
 
             tpParam.Text = PublicData.GetMessage(111253);
             tpHead.Text = PublicData.GetMessage(111255);
-            lbPrinterB.Text = PublicData.GetMessage(111254);
+            tpPrint.Text = PublicData.GetMessage(111254);
             tpUser.Text = PublicData.GetMessage(111532);
             tpTax.Text = PublicData.GetMessage(100105);
             tpLine.Text = PublicData.GetMessage(100106);
